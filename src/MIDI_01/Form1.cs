@@ -1,0 +1,1217 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Resources;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using System.Globalization;
+
+namespace MIDI_01
+{
+    public partial class Form1 : Form
+    {
+        /// <summary>
+        /// Stays false while the constructor fills the controls, so handlers that guard on it (such
+        /// as cb_desc_vol_CheckedChanged) let code set values during setup and only react to the
+        /// user afterwards.
+        /// </summary>
+        bool inited;
+        /// <summary>
+        /// A null pointer means no device is open; set_names and close_midi_connection both rely on
+        /// that.
+        /// </summary>
+        private unsafe MIDI_accessor* mac = null;
+        protected Dictionary<SByte, SByte> MIDI_cmds;
+        protected Dictionary<SByte, SByte> MIDI_syscmds;
+        private delegate void void_Degentak();
+        private delegate bool check_name_char(int p0);
+        protected Dictionary<String, Size> tab_min_sizes;
+        protected ResourceManager resourceManager;
+        protected ResourceManager pathResourceManager;
+        protected String Password;
+        private bool volume_on;
+        private void_Degentak amd;
+        private void_Degentak smd;
+        /// <summary>
+        /// Both keys and values are SByte, so any code of 128 or more is stored as its negative
+        /// two's complement form; for example -15 is 0xF1 (241) and -1 is 0xFF (255).
+        /// </summary>
+        protected void fill_cmd_dicts()
+        {
+            MIDI_cmds = new Dictionary<SByte, SByte>();
+            MIDI_cmds.Add((SByte)0, (SByte)(-77));
+            MIDI_cmds.Add((SByte)1, (SByte)(-78));
+            MIDI_cmds.Add((SByte)3, (SByte)(-80));
+            MIDI_cmds.Add((SByte)4, (SByte)(-76));
+            MIDI_cmds.Add((SByte)6, (SByte)(-71));
+
+            // System message codes are kept in a separate table from channel codes because they
+            // carry no channel nibble.
+            MIDI_syscmds = new Dictionary<SByte, SByte>();
+            MIDI_syscmds.Add((SByte)(-15), (SByte)(-67));
+            MIDI_syscmds.Add((SByte)(-14), (SByte)(-66));
+            MIDI_syscmds.Add((SByte)(-13), (SByte)(-65));
+            MIDI_syscmds.Add((SByte)(-10), (SByte)(-32));
+            MIDI_syscmds.Add((SByte)(-8),  (SByte)(-31));
+            MIDI_syscmds.Add((SByte)(-6),  (SByte)(-30));
+            MIDI_syscmds.Add((SByte)(-5),  (SByte)(-29));
+            MIDI_syscmds.Add((SByte)(-4),  (SByte)(-28));
+            MIDI_syscmds.Add((SByte)(-2),  (SByte)(-27));
+            MIDI_syscmds.Add((SByte)(-1),  (SByte)(-26));
+        }
+        /// <summary>
+        /// Minimum form sizes per tab page, keyed by the TabPage Name; init_tabs and
+        /// set_tab_properties look pages up by that name, so renaming a page drops its entry.
+        /// </summary>
+        protected void fill_other_dicts()
+        {
+            this.tab_min_sizes = new Dictionary<String, Size>();
+            tab_min_sizes.Add("tab_desc", new Size(465, 390));
+            tab_min_sizes.Add("tab_midi", new Size(690, 255));
+            tab_min_sizes.Add("tab_sysex", new Size(470, 390));
+            tab_min_sizes.Add("tab_sysex_controlf", new Size(760, 495));
+        }
+        /// <summary>
+        /// Binds the Control Freak lists. The KeyValuePair keys become SelectedValue; the texts are
+        /// placeholders that set_names overwrites in place by index.
+        /// </summary>
+        protected void init_cf()
+        {
+            cb_cf_el_type.DataSource = new BindingSource();
+            KeyValuePair<int, String> key;
+
+            key = new KeyValuePair<int, string>(1, "Tlačítko");
+            ((BindingSource)cb_cf_el_type.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(2, "Potenciometr");
+            ((BindingSource)cb_cf_el_type.DataSource).Add(key);
+
+            cb_cf_el_type.ValueMember = "Key";
+            cb_cf_el_type.DisplayMember = "Value";
+
+            // Type 1 is selected first, so state and mode start enabled (see
+            // cb_cf_el_type_SelectedIndexChanged).
+            cb_cf_el_type.SelectedIndex = 0;
+
+            cb_cf_el_state.DataSource = new BindingSource();
+
+            key = new KeyValuePair<int, string>(1, "ON");
+            ((BindingSource)cb_cf_el_state.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(2, "OFF");
+            ((BindingSource)cb_cf_el_state.DataSource).Add(key);
+
+            cb_cf_el_state.ValueMember = "Key";
+            cb_cf_el_state.DisplayMember = "Value";
+
+            cb_cf_el_mode.DataSource = new BindingSource();
+
+            key = new KeyValuePair<int, string>(0, "Button On Only");
+            ((BindingSource)cb_cf_el_mode.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(1, "Button On + Off");
+            ((BindingSource)cb_cf_el_mode.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(2, "Button Toggle");
+            ((BindingSource)cb_cf_el_mode.DataSource).Add(key);
+
+            cb_cf_el_mode.ValueMember = "Key";
+            cb_cf_el_mode.DisplayMember = "Value";
+
+
+            // "Code" is the value handed on as SelectedValue, and midi_normal_enable_pars reads
+            // both "Code" and "ParCnt" from the selected row, so every row needs both columns.
+            DataTable cmdlist = new DataTable("MIDI message types");
+
+            cmdlist.Columns.Add("Code", Type.GetType("System.Int32"));
+            cmdlist.Columns.Add("Name", Type.GetType("System.String"));
+            // ParCnt is 0, 1 or 2 and decides which data byte inputs are enabled.
+            cmdlist.Columns.Add("ParCnt", Type.GetType("System.Int32"));
+            
+            DataRow dr;
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 178;
+            dr["Name"] = "Note On";
+            dr["ParCnt"] = 2;
+            cmdlist.Rows.Add(dr);
+
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 179;
+            dr["Name"] = "Note Off";
+            dr["ParCnt"] = 2;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 176;
+            dr["Name"] = "Control Change";
+            dr["ParCnt"] = 2;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 180;
+            dr["Name"] = "Program Change";
+            dr["ParCnt"] = 1;
+            cmdlist.Rows.Add(dr);
+
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 185;
+            dr["Name"] = "Pitch Bend";
+            dr["ParCnt"] = 2;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 241;
+            dr["Name"] = "MTC Quarter Frame";
+            dr["ParCnt"] = 1;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 242;
+            dr["Name"] = "Song Position pointer";
+            dr["ParCnt"] = 2;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 243;
+            dr["Name"] = "Song Select";
+            dr["ParCnt"] = 1;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 246;
+            dr["Name"] = "Tune Request";
+            dr["ParCnt"] = 0;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 248;
+            dr["Name"] = "Timing Clock";
+            dr["ParCnt"] = 0;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 250;
+            dr["Name"] = "Start";
+            dr["ParCnt"] = 0;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 251;
+            dr["Name"] = "Continue";
+            dr["ParCnt"] = 0;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 252;
+            dr["Name"] = "Stop";
+            dr["ParCnt"] = 0;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 254;
+            dr["Name"] = "Active Sensing";
+            dr["ParCnt"] = 0;
+            cmdlist.Rows.Add(dr);
+
+            dr = cmdlist.NewRow();
+            dr["Code"] = 255;
+            dr["Name"] = "System Reset";
+            dr["ParCnt"] = 0;
+            cmdlist.Rows.Add(dr);
+
+            cb_cf_midi_msg.DataSource = new BindingSource(cmdlist, null);
+
+            cb_cf_midi_msg.ValueMember = "Code";
+            cb_cf_midi_msg.DisplayMember = "Name";
+
+            // Every visible text column has an int twin with the suffix "_val". The loop below
+            // hides those twins by that suffix, so a new hidden column must keep the naming.
+            DataTable cmdcols = new DataTable("MIDI messages");
+
+            DataColumn cmd_ch = new DataColumn("Channel", Type.GetType("System.String"));
+            cmd_ch.Caption = "Kanál";
+            cmdcols.Columns.Add(cmd_ch);
+
+            DataColumn cmd_ch_val = new DataColumn("Channel_val", Type.GetType("System.Int32"));
+            cmd_ch_val.Caption = "Kanál - hodnota";
+            cmdcols.Columns.Add(cmd_ch_val);
+
+            DataColumn cmd_name = new DataColumn("Message", Type.GetType("System.String"));
+            cmd_name.Caption = "Zpráva";
+            cmdcols.Columns.Add(cmd_name);
+
+            DataColumn cmd_name_val = new DataColumn("Message_val", Type.GetType("System.Int32"));
+            cmd_name_val.Caption = "Zpráva - hodnota";
+            cmdcols.Columns.Add(cmd_name_val);
+
+            DataColumn cmd_p1 = new DataColumn("Par1", Type.GetType("System.String"));
+            cmd_p1.Caption = "DB 1";
+            cmdcols.Columns.Add(cmd_p1);
+
+            DataColumn cmd_p1_val = new DataColumn("Par1_val", Type.GetType("System.Int32"));
+            cmd_p1_val.Caption = "DB 1 - hodnota";
+            cmdcols.Columns.Add(cmd_p1_val);
+
+            DataColumn cmd_p2 = new DataColumn("Par2", Type.GetType("System.String"));
+            cmd_p2.Caption = "DB 2";
+            cmdcols.Columns.Add(cmd_p2);
+
+            DataColumn cmd_p2_val = new DataColumn("Par2_val", Type.GetType("System.Int32"));
+            cmd_p2_val.Caption = "DB 2 - hodnota";
+            cmdcols.Columns.Add(cmd_p2_val);
+
+            gv_cf_midi_list.DataSource = cmdcols;
+
+            // The header still equals the column name at this point, so the suffix test works
+            // before the header is replaced by the caption. Every column name here is at least 4
+            // characters long; a shorter one would make Substring throw.
+            for (int i = 0; i < gv_cf_midi_list.Columns.Count; i++)
+            {
+                String coladdr = gv_cf_midi_list.Columns[i].HeaderText;
+                if (coladdr.Substring(coladdr.Length - 4, 4) == "_val")
+                {
+                    gv_cf_midi_list.Columns[i].Visible = false;
+                }
+                gv_cf_midi_list.Columns[i].HeaderText = cmdcols.Columns[i].Caption;
+            }
+            DataGridViewColumn tmp;
+
+            // Width factors: for example a 100 px Message column becomes 170 px and Channel
+            // becomes 55 px.
+            tmp = gv_cf_midi_list.Columns["Channel"];
+            tmp.Width = (int)(tmp.Width * 0.55);
+            tmp = gv_cf_midi_list.Columns["Message"];
+            tmp.Width = (int)(tmp.Width * 1.7);
+            tmp = gv_cf_midi_list.Columns["Par1"];
+            tmp.Width = (int)(tmp.Width * 0.85);
+            tmp = gv_cf_midi_list.Columns["Par2"];
+            tmp.Width = (int)(tmp.Width * 0.85);
+            // Command dictionaries are filled here, so they exist only after init_cf has run.
+            fill_cmd_dicts();
+
+            // Normal mode starts locked with its controls hidden.
+            // tc_cf_midimsg_type_SelectedIndexChanged unlocks it only after the password dialog
+            // returns OK.
+            tab_cf_midimsg_normal.Enabled = false;
+            foreach (Control item in tab_cf_midimsg_normal.Controls)
+            {
+                item.Visible = false;
+            }
+        }
+        /// <summary>
+        /// Binds the Bitstream lists. Row order matters because set_names renames rows by index 0,
+        /// 1 and 2.
+        /// </summary>
+        protected void init_bs()
+        {
+            DataTable bs_control_types = new DataTable("BS control types");
+
+            bs_control_types.Columns.Add("Code", Type.GetType("System.Int32"));
+            bs_control_types.Columns.Add("Name", Type.GetType("System.String"));
+            bs_control_types.Columns.Add("min_name", Type.GetType("System.String"));
+            bs_control_types.Columns.Add("max_name", Type.GetType("System.String"));
+            // min_el_num and max_el_num become the bounds of nup_bs_el_num when the type changes:
+            // button 1 to 8, slider 40 to 47, rotary 8 to 39.
+            bs_control_types.Columns.Add("min_el_num", Type.GetType("System.Int32"));
+            bs_control_types.Columns.Add("max_el_num", Type.GetType("System.Int32"));
+            bs_control_types.Columns.Add("el_offset", Type.GetType("System.Int32"));
+
+            DataRow slider;
+            DataRow rotmax;
+
+            DataRow named;
+            named = bs_control_types.NewRow();
+            named["Code"] = 1;
+            named["Name"] = "Tlačítko";
+            named["min_name"] = "OFF";
+            named["max_name"] = "ON";
+            named["min_el_num"] = 1;
+            named["max_el_num"] = 8;
+            named["el_offset"] = 57;
+            bs_control_types.Rows.Add(named);
+
+            slider = bs_control_types.NewRow();
+            slider["Code"] = 2;
+            slider["Name"] = "Tahový potenciometr";
+            slider["min_name"] = "MIN";
+            slider["max_name"] = "MAX";
+            slider["min_el_num"] = 40;
+            slider["max_el_num"] = 47;
+            slider["el_offset"] = 0;
+            bs_control_types.Rows.Add(slider);
+
+            rotmax = bs_control_types.NewRow();
+            rotmax["Code"] = 3;
+            rotmax["Name"] = "Otočný potenciometr";
+            rotmax["min_name"] = "MIN";
+            rotmax["max_name"] = "MAX";
+            rotmax["min_el_num"] = 8;
+            rotmax["max_el_num"] = 39;
+            rotmax["el_offset"] = 0;
+            bs_control_types.Rows.Add(rotmax);
+
+            cb_bs_control_type.DataSource = new BindingSource(bs_control_types, null);
+            cb_bs_control_type.ValueMember = "Code";
+            cb_bs_control_type.DisplayMember = "Name";
+            cb_bs_control_type.SelectedIndex = 0;
+
+
+            cb_bs_button_beh.DataSource = new BindingSource();
+            KeyValuePair<int, String> key;
+
+            // The keys 128 and 0 are the SelectedValue of this list; set_names must keep the same
+            // keys at the same indexes.
+            key = new KeyValuePair<int, string>(128, "TOGGLE");
+            ((BindingSource)cb_bs_button_beh.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(0, "PUSH");
+            ((BindingSource)cb_bs_button_beh.DataSource).Add(key);
+
+            cb_bs_button_beh.ValueMember = "Key";
+            cb_bs_button_beh.DisplayMember = "Value";
+
+
+            cb_bs_button_delay.DataSource = new BindingSource();
+
+            key = new KeyValuePair<int, string>(0, "0 ms");
+            ((BindingSource)cb_bs_button_delay.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(1, "30 ms");
+            ((BindingSource)cb_bs_button_delay.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(2, "60 ms");
+            ((BindingSource)cb_bs_button_delay.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(3, "90 ms");
+            ((BindingSource)cb_bs_button_delay.DataSource).Add(key);
+
+            cb_bs_button_delay.ValueMember = "Key";
+            cb_bs_button_delay.DisplayMember = "Value";
+
+
+            cb_bs_char.DataSource = new BindingSource();
+
+
+            key = new KeyValuePair<int, string>(0, "Lineární");
+            ((BindingSource)cb_bs_char.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(1, "Inverzně lineární");
+            ((BindingSource)cb_bs_char.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(2, "Logaritmická");
+            ((BindingSource)cb_bs_char.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(3, "Inv. logaritmická");
+            ((BindingSource)cb_bs_char.DataSource).Add(key);
+
+            key = new KeyValuePair<int, string>(4, "Náhodná");
+            ((BindingSource)cb_bs_char.DataSource).Add(key);
+
+            cb_bs_char.ValueMember = "Key";
+            cb_bs_char.DisplayMember = "Value";
+
+
+            // Unlike the Control Freak table, the channel message codes here are 0 to 6. Their
+            // high nibble is 0, so midi_normal_enable_pars keeps the channel enabled for them;
+            // only codes 0xF0 and above disable it.
+            DataTable bs_msg_codes = new DataTable("BS MIDI message types");
+
+            bs_msg_codes.Columns.Add("Code", Type.GetType("System.Int32"));
+            bs_msg_codes.Columns.Add("Name", Type.GetType("System.String"));
+            bs_msg_codes.Columns.Add("ParCnt", Type.GetType("System.Int32"));
+
+            DataRow bs_cmd;
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0;
+            bs_cmd["Name"] = "Note Off";
+            bs_cmd["ParCnt"] = 2;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 1;
+            bs_cmd["Name"] = "Note On";
+            bs_cmd["ParCnt"] = 2;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 2;
+            bs_cmd["Name"] = "Polyphonic Key Pressure";
+            bs_cmd["ParCnt"] = 2;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 3;
+            bs_cmd["Name"] = "Control Change";
+            bs_cmd["ParCnt"] = 1;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 4;
+            bs_cmd["Name"] = "Program Change";
+            bs_cmd["ParCnt"] = 1;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 5;
+            bs_cmd["Name"] = "Channel Pressure";
+            bs_cmd["ParCnt"] = 1;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 6;
+            bs_cmd["Name"] = "Pitch Bend Change";
+            bs_cmd["ParCnt"] = 2;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xF1;
+            bs_cmd["Name"] = "MTC Quarter Frame";
+            bs_cmd["ParCnt"] = 1;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xF2;
+            bs_cmd["Name"] = "Song Position pointer";
+            bs_cmd["ParCnt"] = 2;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xF3;
+            bs_cmd["Name"] = "Song Select";
+            bs_cmd["ParCnt"] = 1;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xF6;
+            bs_cmd["Name"] = "Tune Request";
+            bs_cmd["ParCnt"] = 0;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xF8;
+            bs_cmd["Name"] = "Timing Clock";
+            bs_cmd["ParCnt"] = 0;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xFA;
+            bs_cmd["Name"] = "Start";
+            bs_cmd["ParCnt"] = 0;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xFB;
+            bs_cmd["Name"] = "Continue";
+            bs_cmd["ParCnt"] = 0;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xFC;
+            bs_cmd["Name"] = "Stop";
+            bs_cmd["ParCnt"] = 0;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xFE;
+            bs_cmd["Name"] = "Active Sensing";
+            bs_cmd["ParCnt"] = 0;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            bs_cmd = bs_msg_codes.NewRow();
+            bs_cmd["Code"] = 0xFF;
+            bs_cmd["Name"] = "System Reset";
+            bs_cmd["ParCnt"] = 0;
+            bs_msg_codes.Rows.Add(bs_cmd);
+
+            cb_bs_midi_msg.DataSource = new BindingSource(bs_msg_codes, null);
+
+            cb_bs_midi_msg.ValueMember = "Code";
+            cb_bs_midi_msg.DisplayMember = "Name";
+        }
+        /// <summary>
+        /// Setting SelectedItem fires cb_controller_SelectedIndexChanged before the lists exist.
+        /// That handler only clears the grid when its DataSource is not null, so this order does
+        /// not throw.
+        /// </summary>
+        protected void init_controllers()
+        {
+            cb_controller.SelectedItem = "Control Freak";
+            init_cf();
+            init_bs();
+        }
+        /// <summary>
+        /// Reapplies every visible text for the current UI culture. It runs after init_controllers
+        /// because it replaces entries in the BindingSources created there.
+        /// </summary>
+        unsafe protected void set_names()
+        {
+            toolStrip_stat1.Text = "";
+
+            show_dev_caps();
+
+            // The button reads as open or close depending on whether a device is currently held in
+            // mac.
+            bt_midi_opendevice.Text = mac == null ? resourceManager.GetString("open") : resourceManager.GetString("close");
+            bt_midi_refresh.Text = resourceManager.GetString("refresh");
+            label1.Text = resourceManager.GetString("device:");
+            tab_desc.Text = resourceManager.GetString("description");
+            tab_midi.Text = resourceManager.GetString("midi");
+            tab_sysex.Text = resourceManager.GetString("sysex");
+            tab_sysex_controlf.Text = resourceManager.GetString("sysex_for_controllers");
+
+            lbl_desc_mid.Text = resourceManager.GetString("man_id");
+            lbl_desc_pid.Text = resourceManager.GetString("product_id");
+            lbl_desc_dv.Text = resourceManager.GetString("driver_ver");
+            lbl_desc_tech.Text = resourceManager.GetString("tech");
+            lbl_desc_voices.Text = resourceManager.GetString("num_voices");
+            lbl_desc_notes.Text = resourceManager.GetString("num_notes");
+            cb_desc_vol.Text = resourceManager.GetString("volume");
+            cb_desc_lrvol.Text = resourceManager.GetString("lr_volume");
+            cb_desc_cache.Text = resourceManager.GetString("cache");
+            cb_desc_str.Text = resourceManager.GetString("stream");
+            gb_channelmask.Text = resourceManager.GetString("channel_mask");
+
+            lbl_midi_state_byte.Text = resourceManager.GetString("state_byte");
+            lbl_midi_data_byte1.Text = resourceManager.GetString("data_byte1");
+            lbl_midi_data_byte2.Text = resourceManager.GetString("data_byte2");
+            lbl_midi_channel_left.Text = resourceManager.GetString("left");
+            lbl_midi_channel_right.Text = resourceManager.GetString("right");
+            gb_midi_volume.Text = resourceManager.GetString("volume");
+            bt_midi_send.Text = resourceManager.GetString("send");
+
+            lbl_sysex_man.Text = resourceManager.GetString("manufacturer");
+            lbl_sysex_header.Text = resourceManager.GetString("header");
+            lbl_sysex_msg.Text = resourceManager.GetString("message");
+            lbl_sysex_align.Text = resourceManager.GetString("align_to");
+            lbl_sysex_align_bytes.Text = resourceManager.GetString("(to)bytes");
+            rb_align_sysex.Text = resourceManager.GetString("whole_sysex");
+            rb_align_msg.Text = resourceManager.GetString("msg_only");
+            bt_midi_sendmsg.Text = resourceManager.GetString("send");
+
+            tab_cf_midimsg_expert.Text = resourceManager.GetString("midi_expert_mode");
+            tab_cf_midimsg_normal.Text = resourceManager.GetString("midi_normal_mode");
+            lbl_expert_state_byte.Text = resourceManager.GetString("state_byte");
+            lbl_expert_data_byte1.Text = resourceManager.GetString("data_byte1");
+            lbl_expert_data_byte2.Text = resourceManager.GetString("data_byte2");
+            bt_cf_midi_add.Text = resourceManager.GetString("add_to_list");
+            bt_cf_midi_del.Text = resourceManager.GetString("remove_selected");
+            bt_cf_midi_delall.Text = resourceManager.GetString("remove_all");
+            bt_cf_sysex_send.Text = resourceManager.GetString("send_sysex");
+            gb_cf_midi_actions.Text = resourceManager.GetString("midi_msg_actions");
+
+            lbl_bs_group.Text = resourceManager.GetString("group");
+            lbl_bs_el_number.Text = resourceManager.GetString("number");
+            lbl_bs_el_type.Text = resourceManager.GetString("type");
+            lbl_bs_delay.Text = resourceManager.GetString("delay");
+            lbl_bs_affected_byte1.Text = resourceManager.GetString("affected_byte1");
+            lbl_bs_affected_byte2.Text = resourceManager.GetString("affected_byte2");
+            lbl_bs_el_name.Text = resourceManager.GetString("control_name");
+            lbl_bs_button_beh.Text = resourceManager.GetString("button_behavior");
+            lbl_bs_char.Text = resourceManager.GetString("curve_model");
+            // The control type rows are renamed through DataRowView by position, so index 0 must
+            // stay the button row, 1 the slider and 2 the rotary; ResetBindings makes the combo
+            // show the new names.
+            gb_bs_sel_el.Text = resourceManager.GetString("control_selection");
+            ((DataRowView)((BindingSource)cb_bs_control_type.DataSource)[0])["Name"] = resourceManager.GetString("button");
+            ((DataRowView)((BindingSource)cb_bs_control_type.DataSource)[1])["Name"] = resourceManager.GetString("linear_slider"); 
+            ((DataRowView)((BindingSource)cb_bs_control_type.DataSource)[2])["Name"] = resourceManager.GetString("rotary_potenciometer");
+            ((BindingSource)cb_bs_control_type.DataSource).ResetBindings(false);
+
+            // KeyValuePair is immutable, so each entry is replaced whole. The key has to be
+            // repeated unchanged or SelectedValue would change with the language.
+            KeyValuePair<int, String> key_toggle, key_push;
+            key_toggle = new KeyValuePair<int, string>(128, resourceManager.GetString("bt_mode_toggle"));
+            ((BindingSource)cb_bs_button_beh.DataSource)[0] = key_toggle;
+            key_push = new KeyValuePair<int, string>(0, resourceManager.GetString("bt_mode_push"));
+            ((BindingSource)cb_bs_button_beh.DataSource)[1] = key_push;
+
+            KeyValuePair<int, String> k_0, k_30, k_60, k_90;
+            k_0 = new KeyValuePair<int, string>(0, resourceManager.GetString("0_ms"));
+            ((BindingSource)cb_bs_button_delay.DataSource)[0] = k_0;
+            k_30 = new KeyValuePair<int, string>(1, resourceManager.GetString("30_ms"));
+            ((BindingSource)cb_bs_button_delay.DataSource)[1] = k_30;
+            k_60 = new KeyValuePair<int, string>(2, resourceManager.GetString("60_ms"));
+            ((BindingSource)cb_bs_button_delay.DataSource)[2] = k_60;
+            k_90 = new KeyValuePair<int, string>(3, resourceManager.GetString("90_ms"));
+            ((BindingSource)cb_bs_button_delay.DataSource)[3] = k_90;
+
+            KeyValuePair<int, String> k_linear, k_inverse_linear, k_log, k_inverse_log, k_random;
+            k_linear = new KeyValuePair<int, string>(0, resourceManager.GetString("char_linear"));
+            ((BindingSource)cb_bs_char.DataSource)[0] = k_linear;
+            k_inverse_linear = new KeyValuePair<int, string>(1, resourceManager.GetString("char_inv_linear"));
+            ((BindingSource)cb_bs_char.DataSource)[1] = k_inverse_linear;
+            k_log = new KeyValuePair<int, string>(2, resourceManager.GetString("char_logarithmic"));
+            ((BindingSource)cb_bs_char.DataSource)[2] = k_log;
+            k_inverse_log = new KeyValuePair<int, string>(3, resourceManager.GetString("char_inv_logarithmic"));
+            ((BindingSource)cb_bs_char.DataSource)[3] = k_inverse_log;
+            k_random = new KeyValuePair<int, string>(4, resourceManager.GetString("char_random"));
+            ((BindingSource)cb_bs_char.DataSource)[4] = k_random;
+
+            lbl_bs_channel_num.Text = resourceManager.GetString("channel_number");
+            lbl_bs_midi_msg.Text = resourceManager.GetString("midi_msg");
+            lbl_bs_data_byte1.Text = resourceManager.GetString("db1");
+            lbl_bs_data_byte2.Text = resourceManager.GetString("db2");
+
+            lbl_cf_program.Text = resourceManager.GetString("program");
+            lbl_cf_el_number.Text = resourceManager.GetString("number");
+            lbl_cf_el_type.Text = resourceManager.GetString("type");
+            lbl_cf_el_state.Text = resourceManager.GetString("state");
+            lbl_cf_min.Text = resourceManager.GetString("minimum");
+            lbl_cf_max.Text = resourceManager.GetString("maximum");
+            lbl_cf_button_mode.Text = resourceManager.GetString("button_mode");
+            lbl_cf_el_name.Text = resourceManager.GetString("control_name");
+            gb_cf_control_sel.Text = resourceManager.GetString("control_selection");
+            // Index 0 must remain key 1 and index 1 key 2, because
+            // cb_cf_el_type_SelectedIndexChanged tests the value "2".
+            KeyValuePair<int, String> k_btn, k_slide;
+            k_btn = new KeyValuePair<int, string>(1, resourceManager.GetString("button"));
+            ((BindingSource)cb_cf_el_type.DataSource)[0] = k_btn;
+            k_slide = new KeyValuePair<int, string>(2, resourceManager.GetString("slider"));
+            ((BindingSource)cb_cf_el_type.DataSource)[1] = k_slide;
+
+            KeyValuePair<int, String> k_on, k_off;
+            k_on = new KeyValuePair<int, string>(1, resourceManager.GetString("on"));
+            ((BindingSource)cb_cf_el_state.DataSource)[0] = k_on;
+            k_off = new KeyValuePair<int, string>(2, resourceManager.GetString("off"));
+            ((BindingSource)cb_cf_el_state.DataSource)[1] = k_off;
+
+
+            KeyValuePair<int, String> k_on_only, k_on_off, k_toggle;
+            k_on_only = new KeyValuePair<int, string>(0, resourceManager.GetString("button_on_only"));
+            ((BindingSource)cb_cf_el_mode.DataSource)[0] = k_on_only;
+            k_on_off = new KeyValuePair<int, string>(1, resourceManager.GetString("button_on_off"));
+            ((BindingSource)cb_cf_el_mode.DataSource)[1] = k_on_off;
+            k_toggle = new KeyValuePair<int, string>(2, resourceManager.GetString("button_toggle"));
+            ((BindingSource)cb_cf_el_mode.DataSource)[2] = k_toggle;
+
+
+            lbl_cf_midi_channel.Text = resourceManager.GetString("channel_number");
+            lbl_cf_midi_msg.Text = resourceManager.GetString("midi_msg");
+            lbl_cf_db1.Text = resourceManager.GetString("db1");
+            lbl_cf_db2.Text = resourceManager.GetString("db2");
+            rb_cf_midi_op1.Text = resourceManager.GetString("value");
+            rb_cf_midi_op1_2.Text = resourceManager.GetString("slider");
+            rb_cf_midi_op2.Text = resourceManager.GetString("value");
+            rb_cf_midi_op2_2.Text = resourceManager.GetString("slider");
+            bt_cf_midi_lock.Text = resourceManager.GetString("lock(inf)");
+
+
+            souborToolStripMenuItem.Text = resourceManager.GetString("file");
+            jazykToolStripMenuItem.Text = resourceManager.GetString("language");
+            nápovědaToolStripMenuItem.Text = resourceManager.GetString("help");
+
+            otevřítToolStripMenuItem.Text = resourceManager.GetString("load_sysex");
+            uložitToolStripMenuItem.Text = resourceManager.GetString("save_sysex");
+            změnitHesloToolStripMenuItem.Text = resourceManager.GetString("change_pass");
+            konecToolStripMenuItem.Text = resourceManager.GetString("exit");
+            češtinaToolStripMenuItem.Text = resourceManager.GetString("czech");
+            angličtinaToolStripMenuItem.Text = resourceManager.GetString("english");
+            oAplikaciToolStripMenuItem.Text = resourceManager.GetString("about");
+
+            // Only the four visible columns get localized headers; the "_val" columns stay hidden.
+            gv_cf_midi_list.Columns["Channel"].HeaderText = resourceManager.GetString("channel");
+            gv_cf_midi_list.Columns["Message"].HeaderText = resourceManager.GetString("message");
+            gv_cf_midi_list.Columns["Par1"].HeaderText = resourceManager.GetString("db1");
+            gv_cf_midi_list.Columns["Par2"].HeaderText = resourceManager.GetString("db2");
+        }
+        public Form1()
+        {
+            // The flag becomes true only once every step has succeeded. If any step throws, the
+            // finally block disposes the form before the exception leaves the constructor.
+            bool defconstr_exception = false;
+            try
+            {
+                this.inited = false;
+                InitializeComponent();
+                // The working directory is set to the executable folder so relative paths, such as
+                // the satellite check in angličtinaToolStripMenuItem_Click, resolve beside the
+                // program.
+                Directory.SetCurrentDirectory(Application.StartupPath);
+                this.pathResourceManager = new ResourceManager("MIDI_01.paths", this.GetType().Assembly);
+                this.resourceManager = new ResourceManager("MIDI_01.strings", this.GetType().Assembly);
+                this.Icon = (Icon)pathResourceManager.GetObject("app");
+                // init_tabs reads tab_min_sizes, so the dictionary must be filled first.
+                fill_other_dicts();
+                init_tabs();
+                refresh();
+                toolStrip_stat1.Text = "";
+                this.volume_on = true;
+                // Device-dependent tabs and the SysEx file menu items stay disabled until
+                // something enables them again.
+                set_tabs(false);
+                init_controllers();
+                set_names();
+                // Only from here on do the capability checkboxes refuse user changes.
+                this.inited = true;
+                defconstr_exception = true;
+            }
+            finally
+            {
+                if (!defconstr_exception)
+                {
+                    base.Dispose(true);
+                }
+            }
+
+        }
+        /// <summary>
+        /// Stops and clears the device before closing and deleting it, then nulls the pointer so a
+        /// second call does nothing.
+        /// </summary>
+        unsafe protected void close_midi_connection()
+        {
+            if (mac != null)
+            {
+                MIDIManager.stop_clear(mac);
+                if (mac != null)
+                {
+                    MIDIManager.close_device(mac);
+                    MIDIManager.delete(mac);
+                }
+                mac = null;
+            }
+        }
+        /// <summary>
+        /// One switch for the tabs and menu items that need an open device.
+        /// </summary>
+        protected void set_tabs(Boolean onoff)
+        {
+            tab_midi.Enabled = onoff;
+            tab_sysex.Enabled = onoff;
+            tab_sysex_controlf.Enabled = onoff;
+            uložitToolStripMenuItem.Enabled = onoff;
+            otevřítToolStripMenuItem.Enabled = onoff;
+        }
+        /// <summary>
+        /// Called from Dispose. The device is closed even when components is null.
+        /// </summary>
+        private void release_resources()
+        {
+            if (components != null)
+            {
+                components.Dispose();
+            }
+            close_midi_connection();
+        }
+        private void show_error(String str)
+        {
+            MessageBox.Show(str, resourceManager.GetString("error_def_title"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        unsafe private void show_error(Char* str)
+        {
+            MessageBox.Show(new String(str), resourceManager.GetString("error_def_title"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        unsafe private void show_error(SByte* str)
+        {
+            MessageBox.Show(new String(str), resourceManager.GetString("error_def_title"), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
+        private void konecToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+        /// <summary>
+        /// Makes the capability checkboxes read-only after setup. The handler is detached before
+        /// the revert, because otherwise setting Checked would call it again and flip the box back.
+        /// </summary>
+        private void cb_desc_vol_CheckedChanged(object sender, EventArgs e)
+        {
+            if (inited)
+            {
+                CheckBox cb = (CheckBox)sender;
+                cb.CheckedChanged -= new EventHandler(cb_desc_vol_CheckedChanged);
+                cb.Checked = !cb.Checked;
+                cb.CheckedChanged += new EventHandler(cb_desc_vol_CheckedChanged);
+            }
+        }
+        private void oAplikaciToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(
+                resourceManager.GetString("about_content"),
+                resourceManager.GetString("about_title"),
+                MessageBoxButtons.OK,
+                MessageBoxIcon.Information
+            );
+        }
+        /// <summary>
+        /// Type value 2 has no state or button mode, so both combos are disabled for it.
+        /// </summary>
+        private void cb_cf_el_type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            cb_cf_el_state.Enabled = cb_cf_el_type.SelectedValue.ToString() != "2";
+            cb_cf_el_mode.Enabled = cb_cf_el_type.SelectedValue.ToString() != "2";
+        }
+        private void rb_cf_midi_op1_CheckedChanged(object sender, EventArgs e)
+        {
+            nup_cf_midi_op1val.Enabled = rb_cf_midi_op1.Checked;
+            nup_cf_midi_op1pot.Enabled = !rb_cf_midi_op1.Checked;
+        }
+        private void rb_cf_midi_op2_CheckedChanged(object sender, EventArgs e)
+        {
+            nup_cf_midi_op2val.Enabled = rb_cf_midi_op2.Checked;
+            nup_cf_midi_op2pot.Enabled = !rb_cf_midi_op2.Checked;
+        }
+        /// <summary>
+        /// Selected rows are copied first, because removing a row changes SelectedRows while the
+        /// loop is still walking it.
+        /// </summary>
+        private void bt_cf_midi_del_Click(object sender, EventArgs e)
+        {
+            List<DataGridViewRow> cf_midi_rows = new List<DataGridViewRow>();
+            for (int i = 0; i < gv_cf_midi_list.SelectedRows.Count; i++)
+            {
+                cf_midi_rows.Add(gv_cf_midi_list.SelectedRows[i]);
+            }
+            for (int i = 0; i < cf_midi_rows.Count; i++)
+            {
+                gv_cf_midi_list.Rows.Remove(cf_midi_rows[i]);
+            }
+        }
+        private void bt_cf_midi_delall_Click(object sender, EventArgs e)
+        {
+            ((DataTable)gv_cf_midi_list.DataSource).Clear();
+        }
+        /// <summary>
+        /// Moves the row at "from" to index "to" in the DataTable. The values are copied into a new
+        /// row before RemoveAt detaches the original. For adjacent indexes this swaps the pair:
+        /// with rows A,B,C, moving 2 to 1 gives A,C,B.
+        /// </summary>
+        private void gv_swap_rows(DataGridView gv, int to, int from)
+        {
+            DataTable dt = (DataTable)gv.DataSource;
+
+            DataRow rtmp = dt.NewRow();
+
+            rtmp.ItemArray = dt.Rows[from].ItemArray;
+            dt.Rows.RemoveAt(from);
+            dt.Rows.InsertAt(rtmp, to);
+
+            // Selection follows the moved row, so repeated up or down clicks keep moving the same
+            // message.
+            gv.ClearSelection();
+            gv.Rows[to].Selected = true;
+        }
+        private void bt_cf_midi_up_Click(object sender, EventArgs e)
+        {
+            // Moving works on a single selection only.
+            if (gv_cf_midi_list.SelectedRows.Count == 1)
+            {
+                int a = gv_cf_midi_list.Rows.IndexOf(gv_cf_midi_list.SelectedRows[0]);
+                if (a > 0)
+                    gv_swap_rows(gv_cf_midi_list, a - 1, a);
+            }
+            
+        }
+
+        private void bt_cf_midi_down_Click(object sender, EventArgs e)
+        {
+            if (gv_cf_midi_list.SelectedRows.Count == 1)
+            {
+                int a = gv_cf_midi_list.Rows.IndexOf(gv_cf_midi_list.SelectedRows[0]);
+                // The last row cannot go down; RowCount is used because AllowUserToAddRows is
+                // false, so there is no new-row placeholder.
+                if (a  < gv_cf_midi_list.RowCount - 1)
+                    gv_swap_rows(gv_cf_midi_list, a + 1, a);
+            }
+        }
+
+        private void cb_cf_midi_msg_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            midi_normal_enable_pars(nup_cf_midi_channel, cb_cf_midi_msg, pnl_cf_midi_par1, pnl_cf_midi_par2);
+        }
+
+        private void bt_midi_refresh_Click(object sender, EventArgs e)
+        {
+            refresh();
+        }
+        /// <summary>
+        /// Returns true for a character that is NOT allowed in a Control Freak name: anything
+        /// outside 32 to 125, or the backslash (92). For example 'a' (97) gives false and '~' (126)
+        /// gives true.
+        /// </summary>
+        private Boolean check_name_char_cf(int c)
+        {
+            return !((c >= 32 && c <= 125) && (c != 92)) ? true : false;
+        }
+        /// <summary>
+        /// Same as check_name_char_cf, except that 126 is also allowed for Bitstream names.
+        /// </summary>
+        private Boolean check_name_char_bs(int c)
+        {
+            return !((c >= 32 && c <= 126) && (c != 92)) ? true : false;
+        }
+        private void tb_cf_el_name_TextChanged(object sender, EventArgs e)
+        {
+            check_control_name(tb_cf_el_name, new check_name_char(this.check_name_char_cf));
+        }
+        private void tb_bs_name_TextChanged(object sender, EventArgs e)
+        {
+            check_control_name(tb_bs_name, new check_name_char(this.check_name_char_bs));
+        }
+
+        /// <summary>
+        /// Switching to the normal tab while it is locked asks for the password. On cancel the code
+        /// selects the expert tab, which fires this handler again, but that name does not match, so
+        /// it does not loop.
+        /// </summary>
+        private void tc_cf_midimsg_type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (tc_cf_midimsg_type.SelectedTab.Name == "tab_cf_midimsg_normal")
+            {
+                if (tab_cf_midimsg_normal.Enabled == false)
+                {
+                    PassForm pf = new PassForm(PassForm.PassFormType.ENTER);
+                    pf.set_corr_pass(Password);
+                    if (pf.ShowDialog(this) == DialogResult.OK)
+                    {
+                        tab_cf_midimsg_normal.Enabled = true;
+                        foreach (Control item in tab_cf_midimsg_normal.Controls)
+                        {
+                            // Only enabled controls are shown, so the panel of the other
+                            // controller, which toggle_active disabled, stays hidden.
+                            if (item.Enabled == true)
+                            {
+                                item.Visible = true;
+                            }
+                        }
+                    }
+                    else
+                    {
+                        tc_cf_midimsg_type.SelectTab("tab_cf_midimsg_expert");
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Locks normal mode again; the next visit asks for the password again.
+        /// </summary>
+        private void bt_cf_midi_lock_Click(object sender, EventArgs e)
+        {
+            tab_cf_midimsg_normal.Enabled = false;
+            foreach (Control item in tab_cf_midimsg_normal.Controls)
+            {
+                item.Visible = false;
+            }
+            tc_cf_midimsg_type.SelectTab("tab_cf_midimsg_expert");
+        }
+
+        private void změnitHesloToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // Changing the password is checked against the current one before the new value is
+            // stored.
+            PassForm pf = new PassForm(PassForm.PassFormType.CHANGE);
+            pf.set_corr_pass(Password);
+            if (pf.ShowDialog(this) == DialogResult.OK)
+            {
+                set_password(pf.get_new_pass());
+            }
+        }
+
+        /// <summary>
+        /// The password is loaded on Load, before the user can reach the normal tab.
+        /// </summary>
+        private void Form1_Load(object sender, EventArgs e)
+        {
+            get_password();
+        }
+        /// <summary>
+        /// Width and height are maximized separately: with the table in fill_other_dicts the form
+        /// starts at 760 x 495, a size no single tab asks for.
+        /// </summary>
+        private void init_tabs()
+        {
+            int max_h = 0, max_w = 0;
+            foreach (Size s in tab_min_sizes.Values)
+            {
+                if (s.Width > max_w)
+                {
+                    max_w = s.Width;
+                }
+                if (s.Height > max_h)
+                {
+                    max_h = s.Height;
+                }
+            }
+            Size frm_size = new Size(max_w, max_h);
+            this.Size = frm_size;
+            set_tab_properties();
+        }
+        /// <summary>
+        /// A tab without an entry in tab_min_sizes keeps the previous MinimumSize.
+        /// </summary>
+        private void set_tab_properties()
+        {
+            Size s = new Size();
+            if (this.tab_min_sizes.TryGetValue(tc_select.SelectedTab.Name, out s))
+            {
+                this.MinimumSize = s;
+            }
+        }
+        private void tc_select_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            set_tab_properties();
+        }
+        private Control toggle_active(Control ctrl, Boolean toggle)
+        {
+            ctrl.Enabled = toggle;
+            ctrl.Visible = toggle;
+            return ctrl;
+        }
+
+        /// <summary>
+        /// Shows one controller's panels and hides the other's, and points smd and amd at that
+        /// controller's send and add routines.
+        /// </summary>
+        private void cb_controller_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cb_controller.SelectedItem.ToString() == "Control Freak")
+            {
+                toggle_active(pnl_cf, true);
+                // The normal panel is shown only if normal mode is already unlocked; otherwise it
+                // stays hidden until the password is given.
+                if (tab_cf_midimsg_normal.Enabled)
+                {
+                    pnl_tab_normal_cf.Visible = true;
+                }
+                pnl_tab_normal_cf.Enabled = true;
+                // A control has only one parent, so adding the lock button here moves it out of
+                // the other controller's panel.
+                pnl_tab_normal_cf.Controls.Add(this.bt_cf_midi_lock);
+
+                toggle_active(pnl_bs, false);
+                toggle_active(pnl_tab_normal_bs, false);
+
+                smd = new void_Degentak(this.send_cf);
+                amd = new void_Degentak(this.add_midi_msg_cf);
+                
+            }
+            else if (cb_controller.SelectedItem.ToString() == "Bitstream 3x")
+            {
+                toggle_active(pnl_cf, false);
+                toggle_active(pnl_tab_normal_cf, false);
+
+                toggle_active(pnl_bs, true);
+                if (tab_cf_midimsg_normal.Enabled)
+                {
+                    pnl_tab_normal_bs.Visible = true;
+                }
+                pnl_tab_normal_bs.Enabled = true;
+                pnl_tab_normal_bs.Controls.Add(this.bt_cf_midi_lock);
+
+                smd = new void_Degentak(this.send_bs);
+                amd = new void_Degentak(this.add_midi_msg_bs);
+            }
+            // The message list is emptied on every switch, because its rows were built for the
+            // previous controller.
+            if (this.gv_cf_midi_list.DataSource != null)
+            {
+                ((DataTable)this.gv_cf_midi_list.DataSource).Clear();
+            }
+        }
+        private void set_control_num_range()
+        {
+        }
+        /// <summary>
+        /// Limits the element number to the range of the chosen type and resets it to the lowest
+        /// number. The bounds are set before Value so the new value falls inside them.
+        /// </summary>
+        private void cb_bs_control_type_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            DataRowView selrow = (DataRowView)cb_bs_control_type.SelectedItem;
+
+            lbl_bs_min.Text = (String)selrow["min_name"];
+            lbl_bs_max.Text = (String)selrow["max_name"];
+
+            nup_bs_el_num.Minimum = (int)selrow["min_el_num"];
+            nup_bs_el_num.Maximum = (int)selrow["max_el_num"];
+            nup_bs_el_num.Value   = (int)selrow["min_el_num"];
+
+            // Code 1 is the button row: buttons show a behaviour choice, while potentiometers show
+            // a curve choice in the same place.
+            Boolean is_button = ((int)selrow["Code"] == 1) ? true : false;
+            toggle_active(cb_bs_button_beh, is_button);
+            toggle_active(lbl_bs_button_beh, is_button);
+            toggle_active(cb_bs_char, !is_button);
+            toggle_active(lbl_bs_char, !is_button);
+            
+        }
+        
+        /// <summary>
+        /// ParCnt 0 disables both data bytes and 1 disables the second one; any other count enables
+        /// both.
+        /// </summary>
+        private void midi_normal_enable_pars(NumericUpDown channel, ComboBox opcode, Control par1, Control par2)
+        {
+            DataRowView source = (DataRowView)opcode.SelectedItem;          
+            int parcnt = (int)source["ParCnt"];
+            switch (parcnt)
+            {
+            case 0:
+                par1.Enabled = false; par2.Enabled = false;
+                break;
+            case 1:
+                par1.Enabled = true; par2.Enabled = false;
+                break;
+            default:
+                par1.Enabled = true; par2.Enabled = true;
+                break;
+            }
+
+            // A status code whose high nibble is 0xF is a system message with no channel, so the
+            // channel input is disabled. For example 0xF8 & 0xF0 = 0xF0, while 178 & 0xF0 = 0xB0
+            // keeps the channel enabled.
+            if (((int)source["Code"] & 0xF0) == 0xF0)
+            {
+                channel.Enabled = false;
+            }
+            else 
+            {
+                channel.Enabled = true;
+            }
+
+        }
+        private void cb_bs_midi_msg_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            midi_normal_enable_pars(nup_bs_midi_channel, cb_bs_midi_msg, nup_bs_midi_par1, nup_bs_midi_par2);
+        }
+
+        private void cb_device_select_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            show_dev_caps();
+        }
+
+        private void češtinaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // ResourceManager looks strings up by CurrentUICulture, so set_names must run after it
+            // changes.
+            Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("cs-CZ");
+            češtinaToolStripMenuItem.Checked = true;
+            angličtinaToolStripMenuItem.Checked = false;
+            set_names();
+        }
+
+        private void angličtinaToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            // English is offered only when its satellite resource assembly exists. The relative
+            // path depends on the working directory set in the constructor.
+            if (File.Exists("en\\MIDI_01.resources.dll"))
+            {
+                Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
+                češtinaToolStripMenuItem.Checked = false;
+                angličtinaToolStripMenuItem.Checked = true;
+                set_names();
+            }
+            else
+            {
+                show_error(resourceManager.GetString("error_no_english"));
+            }
+        }
+    }
+}
