@@ -1201,7 +1201,7 @@ namespace MIDI_01
         {
             // English is offered only when its satellite resource assembly exists. The relative
             // path depends on the working directory set in the constructor.
-            if (File.Exists("en\\MIDI_01.resources.dll"))
+            if (File.Exists(Path.Combine("en", "MIDI_01.resources.dll")))
             {
                 Thread.CurrentThread.CurrentUICulture = System.Globalization.CultureInfo.GetCultureInfo("en-US");
                 češtinaToolStripMenuItem.Checked = false;
@@ -1212,6 +1212,160 @@ namespace MIDI_01
             {
                 show_error(resourceManager.GetString("error_no_english"));
             }
+        }
+        /// <summary>
+        /// Closes an open device, then lists the MIDI outputs by name in device id order and
+        /// selects the first one.
+        /// </summary>
+        unsafe private void refresh()
+        {
+            close_midi_connection();
+            set_tabs(false);
+            bt_midi_opendevice.Text = resourceManager.GetString("open");
+            cb_device_select.Items.Clear();
+            uint count = MIDIManager.device_count();
+            for (uint id = 0; id < count; id++)
+            {
+                MIDIOUTCAPS caps;
+                MIDIManager.get_caps(id, out caps);
+                cb_device_select.Items.Add(caps.szPname);
+            }
+            if (cb_device_select.Items.Count > 0)
+            {
+                cb_device_select.SelectedIndex = 0;
+            }
+        }
+        /// <summary>
+        /// Fills the description tab from the capabilities of the selected device. The capability
+        /// boxes are set with inited false, so cb_desc_vol_CheckedChanged lets the code set them.
+        /// </summary>
+        private void show_dev_caps()
+        {
+            MIDIOUTCAPS caps = new MIDIOUTCAPS();
+            if (cb_device_select.SelectedIndex >= 0)
+            {
+                MIDIManager.get_caps((uint)cb_device_select.SelectedIndex, out caps);
+            }
+            tb_desc_mid.Text = caps.wMid.ToString();
+            tb_desc_pid.Text = caps.wPid.ToString();
+            tb_desc_dv.Text = (caps.vDriverVersion >> 8) + "." + (caps.vDriverVersion & 0xFF);
+            tb_desc_tech.Text = resourceManager.GetString("tech_" + caps.wTechnology);
+            tb_desc_voices.Text = caps.wVoices.ToString();
+            tb_desc_notes.Text = caps.wNotes.ToString();
+
+            // One label a channel, bold where the mask has the channel's bit set.
+            gb_channelmask.Controls.Clear();
+            for (int ch = 0; ch < 16; ch++)
+            {
+                Label lbl = new Label();
+                lbl.Location = new Point(6 + ch * 18, 16);
+                lbl.Size = new Size(18, 13);
+                lbl.Text = (ch + 1).ToString();
+                if ((caps.wChannelMask & (1 << ch)) != 0)
+                {
+                    lbl.Font = new Font(lbl.Font, FontStyle.Bold);
+                }
+                gb_channelmask.Controls.Add(lbl);
+            }
+
+            bool was_inited = inited;
+            inited = false;
+            cb_desc_vol.Checked = (caps.dwSupport & MIDIManager.MIDICAPS_VOLUME) != 0;
+            cb_desc_lrvol.Checked = (caps.dwSupport & MIDIManager.MIDICAPS_LRVOLUME) != 0;
+            cb_desc_cache.Checked = (caps.dwSupport & MIDIManager.MIDICAPS_CACHE) != 0;
+            cb_desc_str.Checked = (caps.dwSupport & MIDIManager.MIDICAPS_STREAM) != 0;
+            inited = was_inited;
+        }
+        /// <summary>
+        /// Shows winmm's text for a failed call.
+        /// </summary>
+        unsafe private void show_midi_error(uint res)
+        {
+            char* text = stackalloc char[MIDIManager.MAXERRORLENGTH];
+            MIDIManager.get_error_text(res, text, MIDIManager.MAXERRORLENGTH);
+            show_error(text);
+        }
+        /// <summary>
+        /// Opens the selected device, or closes the open one.
+        /// </summary>
+        unsafe private void bt_midi_opendevice_Click(object sender, EventArgs e)
+        {
+            if (mac == null)
+            {
+                MIDI_accessor* opened;
+                uint res = MIDIManager.open_device((uint)cb_device_select.SelectedIndex, out opened);
+                if (res != MIDIManager.MMSYSERR_NOERROR)
+                {
+                    show_midi_error(res);
+                    return;
+                }
+                mac = opened;
+                set_tabs(true);
+                bt_midi_opendevice.Text = resourceManager.GetString("close");
+            }
+            else
+            {
+                close_midi_connection();
+                set_tabs(false);
+                bt_midi_opendevice.Text = resourceManager.GetString("open");
+            }
+        }
+        private void bt_midi_send_Click(object sender, EventArgs e)
+        {
+        }
+        private void scroll_vol_left_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void scroll_vol_right_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void nup_vol_left_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void nup_vol_right_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void nup_vol_left_per_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void nup_vol_right_per_ValueChanged(object sender, EventArgs e)
+        {
+        }
+        private void bt_midi_sendmsg_Click(object sender, EventArgs e)
+        {
+        }
+        private void uložitToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+        private void otevřítToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+        private void get_password()
+        {
+        }
+        private void set_password(String pass)
+        {
+        }
+        private void check_control_name(TextBox tb, check_name_char refused)
+        {
+        }
+        private void bt_cf_midi_add_Click(object sender, EventArgs e)
+        {
+        }
+        private void bt_cf_sysex_send_Click(object sender, EventArgs e)
+        {
+        }
+        private void add_midi_msg_cf()
+        {
+        }
+        private void send_cf()
+        {
+        }
+        private void add_midi_msg_bs()
+        {
+        }
+        private void send_bs()
+        {
         }
     }
 }

@@ -1,0 +1,94 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MIDI_01.Tests
+{
+    /// <summary>
+    /// Starts Form1 as Program does, shown under Xvfb, with the stand-in device writing to a log
+    /// of this test's own; reaches the form's private controls by name. Every dialog the form
+    /// opens is answered by the current answer, else closed, so no test waits on one.
+    /// </summary>
+    public class Ui : IDisposable
+    {
+        public readonly Form1 form;
+        readonly string log = Path.GetTempFileName();
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+        readonly List<string> titles = new List<string>();
+        Action<Form> answer;
+
+        public Ui()
+        {
+            Environment.SetEnvironmentVariable("MIDI_STUB_LOG", log);
+            // The program's own texts (Czech) whatever the machine's language.
+            Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+            form = new Form1();
+            form.Show();
+            Application.DoEvents();
+            timer.Interval = 50;
+            timer.Tick += answer_top_dialog;
+            timer.Start();
+        }
+
+        public void Dispose()
+        {
+            timer.Dispose();
+            form.Dispose();
+            File.Delete(log);
+        }
+
+        // The newest dialog is the one on top: a message box over the dialog that opened it.
+        void answer_top_dialog(object sender, EventArgs e)
+        {
+            Form top = null;
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f != form && f.Visible && f.Modal) top = f;
+            }
+            if (top == null) return;
+            titles.Add(top.Text);
+            if (answer != null) answer(top); else top.Close();
+        }
+
+        public T get<T>(string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+        }
+
+        public void click(string button)
+        {
+            get<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The stand-in device's lines since the last call.
+        /// </summary>
+        public List<string> device_lines()
+        {
+            List<string> lines = new List<string>(File.ReadAllLines(log));
+            File.WriteAllText(log, "");
+            return lines;
+        }
+
+        /// <summary>
+        /// Runs act with the dialogs it opens answered by answer (else closed); returns their
+        /// titles in the order they were answered.
+        /// </summary>
+        public List<string> dialogs(Action act, Action<Form> answer = null)
+        {
+            titles.Clear();
+            this.answer = answer;
+            try { act(); Application.DoEvents(); }
+            finally { this.answer = null; }
+            return new List<string>(titles);
+        }
+    }
+}
