@@ -1310,26 +1310,91 @@ namespace MIDI_01
                 bt_midi_opendevice.Text = resourceManager.GetString("open");
             }
         }
-        private void bt_midi_send_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Reads one byte written as 1 or 2 hex digits.
+        /// </summary>
+        private bool parse_hex_byte(String text, out byte value)
         {
+            return byte.TryParse(text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value);
+        }
+        /// <summary>
+        /// Sends the status byte and the two data bytes as one short message; an empty data byte
+        /// is 0. A field that is no hex byte shows an error and nothing is sent.
+        /// </summary>
+        unsafe private void bt_midi_send_Click(object sender, EventArgs e)
+        {
+            byte status, data1 = 0, data2 = 0;
+            if (!parse_hex_byte(tb_midi_cmd.Text, out status)
+                || (tb_midi_par1.Text != "" && !parse_hex_byte(tb_midi_par1.Text, out data1))
+                || (tb_midi_par2.Text != "" && !parse_hex_byte(tb_midi_par2.Text, out data2)))
+            {
+                show_error(resourceManager.GetString("error_bad_hex"));
+                return;
+            }
+            uint res = MIDIManager.send_short(mac, status, data1, data2);
+            if (res != MIDIManager.MMSYSERR_NOERROR)
+            {
+                show_midi_error(res);
+            }
+        }
+        /// <summary>
+        /// Sets the three volume controls of one side, the scroll bar in tenths of a percent (0 to
+        /// 1000), then sends both sides to the device. volume_on stays false while the controls
+        /// are set, so their handlers do not answer each other.
+        /// </summary>
+        unsafe private void set_volume(HScrollBar scroll, NumericUpDown percent, NumericUpDown value, int tenths, int volume)
+        {
+            if (!volume_on)
+            {
+                return;
+            }
+            volume_on = false;
+            scroll.Value = tenths;
+            percent.Value = tenths / 10m;
+            value.Value = volume;
+            volume_on = true;
+            uint res = MIDIManager.set_volume(mac, (ushort)nup_vol_left.Value, (ushort)nup_vol_right.Value);
+            if (res != MIDIManager.MMSYSERR_NOERROR)
+            {
+                show_midi_error(res);
+            }
+        }
+        /// <summary>
+        /// 0 to 1000 tenths of a percent to 0 to FFFF, rounded half up: 500 gives 8000.
+        /// </summary>
+        private int tenths_to_volume(int tenths)
+        {
+            return (tenths * 0xFFFF + 500) / 1000;
+        }
+        private int volume_to_tenths(int volume)
+        {
+            return (volume * 1000 + 0x7FFF) / 0xFFFF;
         }
         private void scroll_vol_left_ValueChanged(object sender, EventArgs e)
         {
+            set_volume(scroll_vol_left, nup_vol_left_per, nup_vol_left, scroll_vol_left.Value, tenths_to_volume(scroll_vol_left.Value));
         }
         private void scroll_vol_right_ValueChanged(object sender, EventArgs e)
         {
+            set_volume(scroll_vol_right, nup_vol_right_per, nup_vol_right, scroll_vol_right.Value, tenths_to_volume(scroll_vol_right.Value));
         }
         private void nup_vol_left_ValueChanged(object sender, EventArgs e)
         {
+            set_volume(scroll_vol_left, nup_vol_left_per, nup_vol_left, volume_to_tenths((int)nup_vol_left.Value), (int)nup_vol_left.Value);
         }
         private void nup_vol_right_ValueChanged(object sender, EventArgs e)
         {
+            set_volume(scroll_vol_right, nup_vol_right_per, nup_vol_right, volume_to_tenths((int)nup_vol_right.Value), (int)nup_vol_right.Value);
         }
         private void nup_vol_left_per_ValueChanged(object sender, EventArgs e)
         {
+            int tenths = (int)(nup_vol_left_per.Value * 10);
+            set_volume(scroll_vol_left, nup_vol_left_per, nup_vol_left, tenths, tenths_to_volume(tenths));
         }
         private void nup_vol_right_per_ValueChanged(object sender, EventArgs e)
         {
+            int tenths = (int)(nup_vol_right_per.Value * 10);
+            set_volume(scroll_vol_right, nup_vol_right_per, nup_vol_right, tenths, tenths_to_volume(tenths));
         }
         private void bt_midi_sendmsg_Click(object sender, EventArgs e)
         {

@@ -57,6 +57,22 @@ namespace MIDI_01.Tests
             if (answer != null) answer(top); else top.Close();
         }
 
+        /// <summary>
+        /// Selects the device and opens it, as the user does; forgets the open line.
+        /// </summary>
+        public void open_device(int device)
+        {
+            get<ComboBox>("cb_device_select").SelectedIndex = device;
+            click("bt_midi_opendevice");
+            device_lines();
+        }
+
+        public void show_tab(string tab)
+        {
+            get<TabControl>("tc_select").SelectedTab = get<TabPage>(tab);
+            Application.DoEvents();
+        }
+
         public T get<T>(string name)
         {
             return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
