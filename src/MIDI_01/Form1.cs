@@ -8,6 +8,7 @@ using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 using System.Globalization;
+using System.Xml;
 
 namespace MIDI_01
 {
@@ -1396,14 +1397,128 @@ namespace MIDI_01
             int tenths = (int)(nup_vol_right_per.Value * 10);
             set_volume(scroll_vol_right, nup_vol_right_per, nup_vol_right, tenths, tenths_to_volume(tenths));
         }
-        private void bt_midi_sendmsg_Click(object sender, EventArgs e)
+        /// <summary>
+        /// Appends the bytes written in text as hex digit pairs, spaces allowed. False for an odd
+        /// number of digits or a character that is no hex digit.
+        /// </summary>
+        private bool parse_hex_bytes(String text, List<byte> bytes)
         {
+            String digits = String.Concat(text.Split((char[])null, StringSplitOptions.RemoveEmptyEntries));
+            if (digits.Length % 2 != 0)
+            {
+                return false;
+            }
+            for (int i = 0; i < digits.Length; i += 2)
+            {
+                byte b;
+                if (!parse_hex_byte(digits.Substring(i, 2), out b))
+                {
+                    return false;
+                }
+                bytes.Add(b);
+            }
+            return true;
         }
+        private void pad_to(List<byte> bytes, int align)
+        {
+            while (align > 0 && bytes.Count % align != 0)
+            {
+                bytes.Add(0);
+            }
+        }
+        /// <summary>
+        /// Sends F0, the manufacturer (1 or 3 bytes), the header, the message and F7. Aligned to N
+        /// bytes with 00: the message part alone, or the whole SysEx, F0 and F7 included.
+        /// </summary>
+        unsafe private void bt_midi_sendmsg_Click(object sender, EventArgs e)
+        {
+            List<byte> man = new List<byte>(), header = new List<byte>(), msg = new List<byte>();
+            if (!parse_hex_bytes(tb_sysex_man.Text, man) || (man.Count != 1 && man.Count != 3)
+                || !parse_hex_bytes(rtb_sysex_header.Text, header) || !parse_hex_bytes(rtb_sysex_msg.Text, msg))
+            {
+                show_error(resourceManager.GetString("error_bad_hex"));
+                return;
+            }
+            int align = (int)nup_sysex_align.Value;
+            if (rb_align_msg.Checked)
+            {
+                pad_to(msg, align);
+            }
+            List<byte> sysex = new List<byte>();
+            sysex.Add(0xF0);
+            sysex.AddRange(man);
+            sysex.AddRange(header);
+            sysex.AddRange(msg);
+            if (rb_align_sysex.Checked && align > 0)
+            {
+                // F7 still follows, so the bytes before it are padded to one short of a multiple.
+                while ((sysex.Count + 1) % align != 0)
+                {
+                    sysex.Add(0);
+                }
+            }
+            sysex.Add(0xF7);
+            send_sysex(sysex.ToArray());
+        }
+        unsafe private void send_sysex(byte[] sysex)
+        {
+            uint res = MIDIManager.send_long(mac, sysex);
+            if (res != MIDIManager.MMSYSERR_NOERROR)
+            {
+                show_midi_error(res);
+            }
+        }
+        /// <summary>
+        /// Saves the SysEx tab to an XML file: manufacturer, header, message, align count and
+        /// align choice.
+        /// </summary>
         private void uložitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (dia_savefile.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            XmlDocument doc = new XmlDocument();
+            XmlElement root = doc.CreateElement("sysex");
+            doc.AppendChild(root);
+            root.AppendChild(doc.CreateElement("manufacturer")).InnerText = tb_sysex_man.Text;
+            root.AppendChild(doc.CreateElement("header")).InnerText = rtb_sysex_header.Text;
+            root.AppendChild(doc.CreateElement("message")).InnerText = rtb_sysex_msg.Text;
+            root.AppendChild(doc.CreateElement("align")).InnerText = nup_sysex_align.Value.ToString(CultureInfo.InvariantCulture);
+            root.AppendChild(doc.CreateElement("align_whole_sysex")).InnerText = rb_align_sysex.Checked ? "true" : "false";
+            doc.Save(dia_savefile.FileName);
         }
+        /// <summary>
+        /// Loads a file saved by uložitToolStripMenuItem_Click. A file that is not such XML shows
+        /// an error and changes nothing.
+        /// </summary>
         private void otevřítToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (dia_openfile.ShowDialog(this) != DialogResult.OK)
+            {
+                return;
+            }
+            try
+            {
+                XmlDocument doc = new XmlDocument();
+                doc.Load(dia_openfile.FileName);
+                String man = doc.SelectSingleNode("/sysex/manufacturer").InnerText;
+                String header = doc.SelectSingleNode("/sysex/header").InnerText;
+                String msg = doc.SelectSingleNode("/sysex/message").InnerText;
+                decimal align = decimal.Parse(doc.SelectSingleNode("/sysex/align").InnerText, CultureInfo.InvariantCulture);
+                bool whole = bool.Parse(doc.SelectSingleNode("/sysex/align_whole_sysex").InnerText);
+                // Value refuses a count out of its range before anything has changed.
+                nup_sysex_align.Value = align;
+                tb_sysex_man.Text = man;
+                rtb_sysex_header.Text = header;
+                rtb_sysex_msg.Text = msg;
+                rb_align_sysex.Checked = whole;
+                rb_align_msg.Checked = !whole;
+            }
+            catch (Exception)
+            {
+                show_error(resourceManager.GetString("error_bad_sysex_file"));
+            }
         }
         private void get_password()
         {

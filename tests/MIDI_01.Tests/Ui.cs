@@ -95,6 +95,14 @@ namespace MIDI_01.Tests
         }
 
         /// <summary>
+        /// Answers a dialog as the Enter key does: a file dialog with the file name it was given.
+        /// </summary>
+        public static void accept(Form dialog)
+        {
+            ((Button)dialog.AcceptButton).PerformClick();
+        }
+
+        /// <summary>
         /// Runs act with the dialogs it opens answered by answer (else closed); returns their
         /// titles in the order they were answered.
         /// </summary>
