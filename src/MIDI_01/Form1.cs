@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using Microsoft.Win32;
 using System.Resources;
 using System.Runtime.ExceptionServices;
 using System.Threading;
@@ -1259,8 +1260,8 @@ namespace MIDI_01
             for (int ch = 0; ch < 16; ch++)
             {
                 Label lbl = new Label();
+                lbl.AutoSize = true;
                 lbl.Location = new Point(6 + ch * 18, 16);
-                lbl.Size = new Size(18, 13);
                 lbl.Text = (ch + 1).ToString();
                 if ((caps.wChannelMask & (1 << ch)) != 0)
                 {
@@ -1520,11 +1521,24 @@ namespace MIDI_01
                 show_error(resourceManager.GetString("error_bad_sysex_file"));
             }
         }
+        /// <summary>
+        /// Reads the password from the current user's registry key Software\MIDI_01; none stored
+        /// is the empty password.
+        /// </summary>
         private void get_password()
         {
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey("Software\\MIDI_01"))
+            {
+                Password = key == null ? "" : (String)key.GetValue("password", "");
+            }
         }
         private void set_password(String pass)
         {
+            using (RegistryKey key = Registry.CurrentUser.CreateSubKey("Software\\MIDI_01"))
+            {
+                key.SetValue("password", pass);
+            }
+            Password = pass;
         }
         private void check_control_name(TextBox tb, check_name_char refused)
         {

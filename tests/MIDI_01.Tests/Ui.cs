@@ -23,6 +23,7 @@ namespace MIDI_01.Tests
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
         readonly List<string> titles = new List<string>();
         Action<Form> answer;
+        bool pending;
 
         public Ui()
         {
@@ -44,7 +45,8 @@ namespace MIDI_01.Tests
             File.Delete(log);
         }
 
-        // The newest dialog is the one on top: a message box over the dialog that opened it.
+        // The newest dialog is the one on top: a message box over the dialog that opened it. The
+        // answer is posted, so that a dialog it opens in turn is answered by a later tick.
         void answer_top_dialog(object sender, EventArgs e)
         {
             Form top = null;
@@ -52,9 +54,14 @@ namespace MIDI_01.Tests
             {
                 if (f != form && f.Visible && f.Modal) top = f;
             }
-            if (top == null) return;
-            titles.Add(top.Text);
-            if (answer != null) answer(top); else top.Close();
+            if (top == null || pending) return;
+            pending = true;
+            top.BeginInvoke((Action)delegate
+            {
+                pending = false;
+                titles.Add(top.Text);
+                if (answer != null) answer(top); else top.Close();
+            });
         }
 
         /// <summary>
@@ -75,7 +82,12 @@ namespace MIDI_01.Tests
 
         public T get<T>(string name)
         {
-            return (T)typeof(Form1).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            return field<T>(form, name);
+        }
+
+        public static T field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(owner);
         }
 
         public void click(string button)
