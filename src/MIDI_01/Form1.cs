@@ -861,7 +861,8 @@ namespace MIDI_01
         }
         /// <summary>
         /// Selected rows are copied first, because removing a row changes SelectedRows while the
-        /// loop is still walking it.
+        /// loop is still walking it. Each is deleted from the DataTable that send_cf and send_bs
+        /// read, since Mono's grid removes a bound row only from its own view.
         /// </summary>
         private void bt_cf_midi_del_Click(object sender, EventArgs e)
         {
@@ -872,7 +873,7 @@ namespace MIDI_01
             }
             for (int i = 0; i < cf_midi_rows.Count; i++)
             {
-                gv_cf_midi_list.Rows.Remove(cf_midi_rows[i]);
+                ((DataRowView)cf_midi_rows[i].DataBoundItem).Row.Delete();
             }
         }
         private void bt_cf_midi_delall_Click(object sender, EventArgs e)
@@ -1540,20 +1541,226 @@ namespace MIDI_01
             }
             Password = pass;
         }
+        /// <summary>
+        /// Removes each character of the name that refused returns true for, keeps the caret where
+        /// it was among the kept characters, and says so in the status bar.
+        /// </summary>
         private void check_control_name(TextBox tb, check_name_char refused)
         {
+            String name = "";
+            int caret = tb.SelectionStart;
+            for (int i = 0; i < tb.Text.Length; i++)
+            {
+                if (!refused(tb.Text[i]))
+                {
+                    name += tb.Text[i];
+                }
+                else if (i < tb.SelectionStart)
+                {
+                    caret--;
+                }
+            }
+            if (name != tb.Text)
+            {
+                tb.Text = name;
+                tb.SelectionStart = caret;
+                toolStrip_stat1.Text = resourceManager.GetString("name_char_removed");
+            }
         }
         private void bt_cf_midi_add_Click(object sender, EventArgs e)
         {
+            amd();
         }
         private void bt_cf_sysex_send_Click(object sender, EventArgs e)
         {
+            smd();
         }
+        /// <summary>
+        /// Reads the expert tab: the status byte and the two data bytes (an empty data byte is 0).
+        /// Shows an error and returns false for a field that is no hex byte or a data byte above
+        /// 7F.
+        /// </summary>
+        private bool read_expert_msg(out byte status, out byte data1, out byte data2)
+        {
+            data1 = data2 = 0;
+            if (!parse_hex_byte(tb_cf_midi_ex_msg.Text, out status)
+                || (tb_cf_midi_ex_par1.Text != "" && !parse_hex_byte(tb_cf_midi_ex_par1.Text, out data1))
+                || (tb_cf_midi_ex_par2.Text != "" && !parse_hex_byte(tb_cf_midi_ex_par2.Text, out data2)))
+            {
+                show_error(resourceManager.GetString("error_bad_hex"));
+                return false;
+            }
+            if (data1 > 0x7F || data2 > 0x7F)
+            {
+                show_error(resourceManager.GetString("error_data_byte"));
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// The row of a controller's message table (the DataSource of its message combo) with the
+        /// given code, or null.
+        /// </summary>
+        private DataRow find_msg(ComboBox cb, int code)
+        {
+            DataRow[] rows = ((DataTable)((BindingSource)cb.DataSource).DataSource).Select("Code = " + code);
+            return rows.Length > 0 ? rows[0] : null;
+        }
+        /// <summary>
+        /// Adds a row to the message list: the channel ("" and 0 for a system message), the name
+        /// from the controller's table and the message code, and of the data bytes only those the
+        /// message takes (ParCnt); the others are "" and 0.
+        /// </summary>
+        private void add_midi_row(int channel, DataRow msg, int message_val, int data1, String text1, int data2, String text2)
+        {
+            int parcnt = (int)msg["ParCnt"];
+            DataTable dt = (DataTable)gv_cf_midi_list.DataSource;
+            DataRow row = dt.NewRow();
+            row["Channel"] = channel == 0 ? "" : channel.ToString();
+            row["Channel_val"] = channel;
+            row["Message"] = msg["Name"];
+            row["Message_val"] = message_val;
+            row["Par1"] = parcnt >= 1 ? text1 : "";
+            row["Par1_val"] = parcnt >= 1 ? data1 : 0;
+            row["Par2"] = parcnt >= 2 ? text2 : "";
+            row["Par2_val"] = parcnt >= 2 ? data2 : 0;
+            dt.Rows.Add(row);
+        }
+        /// <summary>
+        /// The data bytes of a list row, those its message takes.
+        /// </summary>
+        private void add_row_data(List<byte> bytes, DataRow row)
+        {
+            if ((String)row["Par1"] != "")
+            {
+                bytes.Add((byte)(int)row["Par1_val"]);
+            }
+            if ((String)row["Par2"] != "")
+            {
+                bytes.Add((byte)(int)row["Par2_val"]);
+            }
+        }
+
+        // Control Freak (Studio edition: 64 programs, 16 sliders). The published documents give
+        // only the SysEx framing; the codes below and the layout of the 64 data bytes follow the
+        // manual's edit order and are this program's own.
+        private static readonly byte[] CF_SYSEX_HEADER = { 0xF0, 0x00, 0x20, 0x13, 0x09, 0x40 };
+        // A data byte taken from slider n is stored as CF_SLIDER_DATA + n - 1.
+        private const int CF_SLIDER_DATA = 0x80;
+        // A channel message is preceded by CF_SET_CHANNEL + channel - 1.
+        private const int CF_SET_CHANNEL = 0xA0;
+        private const byte CF_STRING_END = 0xFF;
+        private const int CF_STRING_MAX = 45;
+        // Elements: slider n is n - 1, button n ON is 16 + n - 1, OFF is 32 + n - 1.
+        private const int CF_BUTTON_ON = 16;
+        private const int CF_BUTTON_OFF = 32;
+
+        /// <summary>
+        /// A data byte of the normal tab: the value, or "data from slider n".
+        /// </summary>
+        private void cf_data(RadioButton value_rb, NumericUpDown value, NumericUpDown pot, out int data, out String text)
+        {
+            if (value_rb.Checked)
+            {
+                data = (int)value.Value;
+                text = data.ToString();
+            }
+            else
+            {
+                data = CF_SLIDER_DATA + (int)pot.Value - 1;
+                text = resourceManager.GetString("slider") + " " + pot.Value;
+            }
+        }
+        /// <summary>
+        /// Adds the message of the chosen tab to the list with its Control Freak code: channel
+        /// messages keep the table's code (178 Note On...), system messages map through
+        /// MIDI_syscmds, and an expert status below F0 maps through MIDI_cmds by its high nibble.
+        /// </summary>
         private void add_midi_msg_cf()
         {
+            int code, channel, data1, data2;
+            String text1, text2;
+            if (tc_cf_midimsg_type.SelectedTab == tab_cf_midimsg_expert)
+            {
+                byte status, d1, d2;
+                if (!read_expert_msg(out status, out d1, out d2))
+                {
+                    return;
+                }
+                SByte cf_code = 0;
+                if (status < 0xF0 ? !MIDI_cmds.TryGetValue((SByte)((status >> 4) - 8), out cf_code) : !MIDI_syscmds.ContainsKey((SByte)status))
+                {
+                    show_error(resourceManager.GetString("error_unknown_msg"));
+                    return;
+                }
+                code = status < 0xF0 ? (byte)cf_code : status;
+                channel = status < 0xF0 ? (status & 0x0F) + 1 : 0;
+                data1 = d1;
+                text1 = d1.ToString();
+                data2 = d2;
+                text2 = d2.ToString();
+            }
+            else
+            {
+                code = (int)cb_cf_midi_msg.SelectedValue;
+                channel = code < 0xF0 ? (int)nup_cf_midi_channel.Value : 0;
+                cf_data(rb_cf_midi_op1, nup_cf_midi_op1val, nup_cf_midi_op1pot, out data1, out text1);
+                cf_data(rb_cf_midi_op2, nup_cf_midi_op2val, nup_cf_midi_op2pot, out data2, out text2);
+            }
+            int message_val = code < 0xF0 ? code : (byte)MIDI_syscmds[(SByte)code];
+            add_midi_row(channel, find_msg(cb_cf_midi_msg, code), message_val, data1, text1, data2, text2);
         }
+        /// <summary>
+        /// Programs one control: F0 00 20 13 09 40, program, element, the 64 data bytes each as
+        /// two bytes (low nibble first), F7. The data: 0-15 the name padded with spaces, 16
+        /// minimum, 17 maximum, 18 button mode (0 for a slider), from 19 on the string of the
+        /// message list ended by CF_STRING_END, the rest 0.
+        /// </summary>
         private void send_cf()
         {
+            List<byte> str = new List<byte>();
+            foreach (DataRow row in ((DataTable)gv_cf_midi_list.DataSource).Rows)
+            {
+                if ((int)row["Channel_val"] > 0)
+                {
+                    str.Add((byte)(CF_SET_CHANNEL + (int)row["Channel_val"] - 1));
+                }
+                str.Add((byte)(int)row["Message_val"]);
+                add_row_data(str, row);
+            }
+            str.Add(CF_STRING_END);
+            if (str.Count > CF_STRING_MAX)
+            {
+                show_error(resourceManager.GetString("error_string_too_long"));
+                return;
+            }
+            bool slider = (int)cb_cf_el_type.SelectedValue == 2;
+            byte[] data = new byte[64];
+            String name = tb_cf_el_name.Text.PadRight(16);
+            for (int i = 0; i < 16; i++)
+            {
+                data[i] = (byte)name[i];
+            }
+            data[16] = (byte)nup_cf_minval.Value;
+            data[17] = (byte)nup_cf_maxval.Value;
+            data[18] = slider ? (byte)0 : (byte)(int)cb_cf_el_mode.SelectedValue;
+            str.CopyTo(data, 19);
+
+            int element = (int)nup_cf_el.Value - 1;
+            if (!slider)
+            {
+                element += (int)cb_cf_el_state.SelectedValue == 1 ? CF_BUTTON_ON : CF_BUTTON_OFF;
+            }
+            List<byte> sysex = new List<byte>(CF_SYSEX_HEADER);
+            sysex.Add((byte)nup_cf_program.Value);
+            sysex.Add((byte)element);
+            foreach (byte b in data)
+            {
+                sysex.Add((byte)(b & 0x0F));
+                sysex.Add((byte)(b >> 4));
+            }
+            sysex.Add(0xF7);
+            send_sysex(sysex.ToArray());
         }
         private void add_midi_msg_bs()
         {
