@@ -6,6 +6,7 @@ using System.IO;
 using Microsoft.Win32;
 using System.Resources;
 using System.Runtime.ExceptionServices;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Globalization;
@@ -619,12 +620,14 @@ namespace MIDI_01
             lbl_bs_char.Text = resourceManager.GetString("curve_model");
             // The control type rows are renamed through DataRowView by position, so index 0 must
             // stay the button row, 1 the slider and 2 the rotary; ResetBindings makes the combo
-            // show the new names.
+            // show the new names. Mono's combo loses its selection on the reset, so it is put back.
             gb_bs_sel_el.Text = resourceManager.GetString("control_selection");
+            int bs_type_index = cb_bs_control_type.SelectedIndex;
             ((DataRowView)((BindingSource)cb_bs_control_type.DataSource)[0])["Name"] = resourceManager.GetString("button");
             ((DataRowView)((BindingSource)cb_bs_control_type.DataSource)[1])["Name"] = resourceManager.GetString("linear_slider"); 
             ((DataRowView)((BindingSource)cb_bs_control_type.DataSource)[2])["Name"] = resourceManager.GetString("rotary_potenciometer");
             ((BindingSource)cb_bs_control_type.DataSource).ResetBindings(false);
+            cb_bs_control_type.SelectedIndex = bs_type_index;
 
             // KeyValuePair is immutable, so each entry is replaced whole. The key has to be
             // repeated unchanged or SelectedValue would change with the language.
@@ -1627,6 +1630,13 @@ namespace MIDI_01
             dt.Rows.Add(row);
         }
         /// <summary>
+        /// A control's name as 16 ASCII bytes, padded with spaces.
+        /// </summary>
+        private byte[] name_bytes(TextBox tb)
+        {
+            return Encoding.ASCII.GetBytes(tb.Text.PadRight(16));
+        }
+        /// <summary>
         /// The data bytes of a list row, those its message takes.
         /// </summary>
         private void add_row_data(List<byte> bytes, DataRow row)
@@ -1736,11 +1746,7 @@ namespace MIDI_01
             }
             bool slider = (int)cb_cf_el_type.SelectedValue == 2;
             byte[] data = new byte[64];
-            String name = tb_cf_el_name.Text.PadRight(16);
-            for (int i = 0; i < 16; i++)
-            {
-                data[i] = (byte)name[i];
-            }
+            name_bytes(tb_cf_el_name).CopyTo(data, 0);
             data[16] = (byte)nup_cf_minval.Value;
             data[17] = (byte)nup_cf_maxval.Value;
             data[18] = slider ? (byte)0 : (byte)(int)cb_cf_el_mode.SelectedValue;
@@ -1762,11 +1768,105 @@ namespace MIDI_01
             sysex.Add(0xF7);
             send_sysex(sysex.ToArray());
         }
+        /// <summary>
+        /// Adds the message of the chosen tab to the list with its Bitstream code: 0 to 6 for the
+        /// channel messages ((status >> 4) - 8), the status itself for system messages.
+        /// </summary>
         private void add_midi_msg_bs()
         {
+            int code, channel, data1, data2;
+            if (tc_cf_midimsg_type.SelectedTab == tab_cf_midimsg_expert)
+            {
+                byte status, d1, d2;
+                if (!read_expert_msg(out status, out d1, out d2))
+                {
+                    return;
+                }
+                code = status < 0xF0 ? (status >> 4) - 8 : status;
+                if (find_msg(cb_bs_midi_msg, code) == null)
+                {
+                    show_error(resourceManager.GetString("error_unknown_msg"));
+                    return;
+                }
+                channel = status < 0xF0 ? (status & 0x0F) + 1 : 0;
+                data1 = d1;
+                data2 = d2;
+            }
+            else
+            {
+                code = (int)cb_bs_midi_msg.SelectedValue;
+                channel = code < 0xF0 ? (int)nup_bs_midi_channel.Value : 0;
+                data1 = (int)nup_bs_midi_par1.Value;
+                data2 = (int)nup_bs_midi_par2.Value;
+            }
+            add_midi_row(channel, find_msg(cb_bs_midi_msg, code), code, data1, data1.ToString(), data2, data2.ToString());
         }
+
+        // Bitstream 3X: the header, then ID0 (what is assigned), ID1 (the count of data nibbles),
+        // ID2 (control index), ID3 (group), the data bytes as nibbles, high first, the checksum
+        // (the sum of the nibbles & 0x7F) and F7.
+        private static readonly byte[] BS_SYSEX_HEADER = { 0xF0, 0x00, 0x20, 0x4F, 0x00, 0x01 };
+        private const byte BS_MIDI_ASSIGN = 0x0B;
+        private const byte BS_LCD_ASSIGN = 0x09;
+        private const int BS_STRING_MAX = 21;
+        // Byte 1 of a MIDI assign: the messages go out over USB and MIDI outs 1 and 2.
+        private const int BS_OUTPUTS = 0x1C;
+
+        private byte[] bs_sysex(byte id0, int control, List<byte> data)
+        {
+            List<byte> sysex = new List<byte>(BS_SYSEX_HEADER);
+            sysex.Add(id0);
+            sysex.Add((byte)(data.Count * 2));
+            sysex.Add((byte)control);
+            sysex.Add((byte)nup_bs_group.Value);
+            int sum = 0;
+            foreach (byte b in data)
+            {
+                sysex.Add((byte)(b >> 4));
+                sysex.Add((byte)(b & 0x0F));
+                sum += (b >> 4) + (b & 0x0F);
+            }
+            sysex.Add((byte)(sum & 0x7F));
+            sysex.Add(0xF7);
+            return sysex.ToArray();
+        }
+        /// <summary>
+        /// Programs one control with two SysEx messages: the MIDI assign (11 setting bytes, then
+        /// the string: each row's status with its channel and its data bytes) and the LCD assign
+        /// (the name padded to 16 characters).
+        /// </summary>
         private void send_bs()
         {
+            List<byte> str = new List<byte>();
+            foreach (DataRow row in ((DataTable)gv_cf_midi_list.DataSource).Rows)
+            {
+                int code = (int)row["Message_val"];
+                str.Add((byte)(code < 0xF0 ? ((code + 8) << 4) | ((int)row["Channel_val"] - 1) : code));
+                add_row_data(str, row);
+            }
+            if (str.Count > BS_STRING_MAX)
+            {
+                show_error(resourceManager.GetString("error_string_too_long"));
+                return;
+            }
+            DataRowView type = (DataRowView)cb_bs_control_type.SelectedItem;
+            bool button = (int)type["Code"] == 1;
+            List<byte> data = new List<byte> {
+                0,
+                (byte)((button ? (int)cb_bs_button_beh.SelectedValue : 0) | BS_OUTPUTS | (int)cb_bs_button_delay.SelectedValue),
+                (byte)(button ? 0 : (int)cb_bs_char.SelectedValue),
+                (byte)str.Count,
+                0,
+                (byte)nup_bs_cvp1.Value,
+                (byte)nup_bs_cvp2.Value,
+                (byte)nup_bs_min.Value,
+                (byte)nup_bs_max.Value,
+                0,
+                0 };
+            data.AddRange(str);
+            int control = (int)nup_bs_el_num.Value + (int)type["el_offset"];
+            send_sysex(bs_sysex(BS_MIDI_ASSIGN, control, data));
+            send_sysex(bs_sysex(BS_LCD_ASSIGN, control, new List<byte>(name_bytes(tb_bs_name))));
         }
     }
 }
