@@ -9,19 +9,9 @@ namespace MIDI_01.Tests
     {
         static Ui open_bitstream()
         {
-            Ui ui = new Ui();
-            ui.open_device(1);
-            ui.show_tab("tab_sysex_controlf");
+            Ui ui = Ui.with_tab("tab_sysex_controlf");
             ui.get<ComboBox>("cb_controller").SelectedItem = "Bitstream 3x";
             return ui;
-        }
-
-        static void add_expert(Ui ui, string status, string data1, string data2)
-        {
-            ui.get<TextBox>("tb_cf_midi_ex_msg").Text = status;
-            ui.get<TextBox>("tb_cf_midi_ex_par1").Text = data1;
-            ui.get<TextBox>("tb_cf_midi_ex_par2").Text = data2;
-            ui.click("bt_cf_midi_add");
         }
 
         static void add_normal(Ui ui, int code)
@@ -40,12 +30,7 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = open_bitstream())
             {
-                TabControl tabs = ui.get<TabControl>("tc_cf_midimsg_type");
-                ui.dialogs(() => tabs.SelectedTab = ui.get<TabPage>("tab_cf_midimsg_normal"), d =>
-                {
-                    Ui.field<TextBox>(d, "tb_pass").Text = "";
-                    Ui.field<Button>(d, "bt_ok").PerformClick();
-                });
+                ui.unlock_normal();
                 Assert.True(ui.get<Panel>("pnl_tab_normal_bs").Visible);
                 ui.get<NumericUpDown>("nup_bs_midi_channel").Value = 3;
                 ui.get<NumericUpDown>("nup_bs_midi_par1").Value = 60;
@@ -64,7 +49,7 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = open_bitstream())
             {
-                add_expert(ui, "B2", "07", "40");
+                ui.add_expert("B2", "07", "40");
                 Assert.Equal(new object[] { "3", 3, "Control Change", 3, "7", 7, "", 0 }, row(ui, 0));
             }
         }
@@ -83,7 +68,7 @@ namespace MIDI_01.Tests
                 ui.get<NumericUpDown>("nup_bs_min").Value = 10;
                 ui.get<NumericUpDown>("nup_bs_max").Value = 100;
                 ui.get<TextBox>("tb_bs_name").Text = "Cutoff";
-                add_expert(ui, "92", "3C", "64");
+                ui.add_expert("92", "3C", "64");
                 ui.click("bt_cf_sysex_send");
                 Assert.Equal(new[] {
                     "1 long: F0 00 20 4F 00 01 0B 1C 0C 02 00 00 01 0C 00 02 00 03 00 00 00 03 00 00 00 0A 06 04 00 00 00 00 09 02 03 0C 06 04 4D F7",
@@ -105,10 +90,10 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = open_bitstream())
             {
-                for (int i = 0; i < 7; i++) add_expert(ui, "92", "3C", "64");
+                for (int i = 0; i < 7; i++) ui.add_expert("92", "3C", "64");
                 ui.click("bt_cf_sysex_send");
                 Assert.Equal(2, ui.device_lines().Count);
-                add_expert(ui, "92", "3C", "64");
+                ui.add_expert("92", "3C", "64");
                 Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => ui.click("bt_cf_sysex_send")));
                 Assert.Empty(ui.device_lines());
             }

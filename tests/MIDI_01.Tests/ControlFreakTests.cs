@@ -12,18 +12,7 @@ namespace MIDI_01.Tests
     {
         static Ui open_controllers_tab()
         {
-            Ui ui = new Ui();
-            ui.open_device(1);
-            ui.show_tab("tab_sysex_controlf");
-            return ui;
-        }
-
-        static void add_expert(Ui ui, string status, string data1 = "", string data2 = "")
-        {
-            ui.get<TextBox>("tb_cf_midi_ex_msg").Text = status;
-            ui.get<TextBox>("tb_cf_midi_ex_par1").Text = data1;
-            ui.get<TextBox>("tb_cf_midi_ex_par2").Text = data2;
-            ui.click("bt_cf_midi_add");
+            return Ui.with_tab("tab_sysex_controlf");
         }
 
         static DataTable list(Ui ui)
@@ -37,24 +26,18 @@ namespace MIDI_01.Tests
         }
 
         /// <summary>
-        /// Unlocks normal mode with the empty password (none is stored while tests run) and adds
-        /// Control Change on channel 2, value 7, data from slider 3.
+        /// Unlocks normal mode and adds Control Change on channel 2, value 7, data from slider 3.
         /// </summary>
         static void add_normal_cc(Ui ui)
         {
-            TabControl tabs = ui.get<TabControl>("tc_cf_midimsg_type");
-            ui.dialogs(() => tabs.SelectedTab = ui.get<TabPage>("tab_cf_midimsg_normal"), d =>
-            {
-                Ui.field<TextBox>(d, "tb_pass").Text = "";
-                Ui.field<Button>(d, "bt_ok").PerformClick();
-            });
+            ui.unlock_normal();
             ui.get<ComboBox>("cb_cf_midi_msg").SelectedValue = 176;
             ui.get<NumericUpDown>("nup_cf_midi_channel").Value = 2;
             ui.get<NumericUpDown>("nup_cf_midi_op1val").Value = 7;
             ui.get<RadioButton>("rb_cf_midi_op2_2").Checked = true;
             ui.get<NumericUpDown>("nup_cf_midi_op2pot").Value = 3;
             ui.click("bt_cf_midi_add");
-            tabs.SelectedTab = ui.get<TabPage>("tab_cf_midimsg_expert");
+            ui.get<TabControl>("tc_cf_midimsg_type").SelectedTab = ui.get<TabPage>("tab_cf_midimsg_expert");
         }
 
         [Fact]
@@ -62,8 +45,8 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = open_controllers_tab())
             {
-                add_expert(ui, "93", "3C", "64");
-                add_expert(ui, "F8", "01", "02");
+                ui.add_expert("93", "3C", "64");
+                ui.add_expert("F8", "01", "02");
                 Assert.Equal(new object[] { "4", 4, "Note On", 0xB2, "60", 60, "100", 100 }, row(ui, 0));
                 Assert.Equal(new object[] { "", 0, "Timing Clock", 0xE1, "", 0, "", 0 }, row(ui, 1));
             }
@@ -74,9 +57,9 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = open_controllers_tab())
             {
-                Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => add_expert(ui, "A0", "3C", "64")));
-                Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => add_expert(ui, "90", "G1")));
-                Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => add_expert(ui, "90", "3C", "80")));
+                Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => ui.add_expert("A0", "3C", "64")));
+                Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => ui.add_expert("90", "G1", "")));
+                Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => ui.add_expert("90", "3C", "80")));
                 Assert.Empty(list(ui).Rows);
             }
         }
@@ -96,9 +79,9 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = open_controllers_tab())
             {
-                add_expert(ui, "90", "01", "01");
-                add_expert(ui, "91", "02", "02");
-                add_expert(ui, "92", "03", "03");
+                ui.add_expert("90", "01", "01");
+                ui.add_expert("91", "02", "02");
+                ui.add_expert("92", "03", "03");
                 DataGridView gv = ui.get<DataGridView>("gv_cf_midi_list");
                 gv.ClearSelection();
                 gv.Rows[2].Selected = true;
@@ -149,7 +132,7 @@ namespace MIDI_01.Tests
                 ui.get<TextBox>("tb_cf_el_name").Text = "Vol";
                 ui.get<NumericUpDown>("nup_cf_minval").Value = 0;
                 ui.get<NumericUpDown>("nup_cf_maxval").Value = 127;
-                add_expert(ui, "93", "3C", "64");
+                ui.add_expert("93", "3C", "64");
                 add_normal_cc(ui);
                 ui.click("bt_cf_sysex_send");
 
@@ -172,10 +155,10 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = open_controllers_tab())
             {
-                for (int i = 0; i < 11; i++) add_expert(ui, "90", "3C", "64");
+                for (int i = 0; i < 11; i++) ui.add_expert("90", "3C", "64");
                 ui.click("bt_cf_sysex_send");
                 Assert.Single(ui.device_lines());
-                add_expert(ui, "90", "3C", "64");
+                ui.add_expert("90", "3C", "64");
                 Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => ui.click("bt_cf_sysex_send")));
                 Assert.Empty(ui.device_lines());
             }

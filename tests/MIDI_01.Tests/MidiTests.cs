@@ -8,10 +8,8 @@ namespace MIDI_01.Tests
         [Fact]
         public void sends_a_short_message_with_an_empty_data_byte_as_zero()
         {
-            using (Ui ui = new Ui())
+            using (Ui ui = Ui.with_tab("tab_midi"))
             {
-                ui.open_device(1);
-                ui.show_tab("tab_midi");
                 ui.get<TextBox>("tb_midi_cmd").Text = "90";
                 ui.get<TextBox>("tb_midi_par1").Text = "3C";
                 ui.get<TextBox>("tb_midi_par2").Text = "64";
@@ -27,10 +25,8 @@ namespace MIDI_01.Tests
         [Fact]
         public void a_field_that_is_no_hex_byte_shows_an_error_and_sends_nothing()
         {
-            using (Ui ui = new Ui())
+            using (Ui ui = Ui.with_tab("tab_midi"))
             {
-                ui.open_device(1);
-                ui.show_tab("tab_midi");
                 ui.get<TextBox>("tb_midi_cmd").Text = "90";
                 ui.get<TextBox>("tb_midi_par1").Text = "G1";
                 Assert.Equal(new[] { "Chyba" }, ui.dialogs(() => ui.click("bt_midi_send")));

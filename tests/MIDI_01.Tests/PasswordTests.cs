@@ -65,10 +65,7 @@ namespace MIDI_01.Tests
 
         static Ui open_controllers_tab()
         {
-            Ui ui = new Ui();
-            ui.open_device(1);
-            ui.show_tab("tab_sysex_controlf");
-            return ui;
+            return Ui.with_tab("tab_sysex_controlf");
         }
 
         [Fact]

@@ -8,10 +8,7 @@ namespace MIDI_01.Tests
     {
         static Ui open_sysex_tab()
         {
-            Ui ui = new Ui();
-            ui.open_device(1);
-            ui.show_tab("tab_sysex");
-            return ui;
+            return Ui.with_tab("tab_sysex");
         }
 
         static void fill(Ui ui, string man, string header, string msg, int align, bool whole)

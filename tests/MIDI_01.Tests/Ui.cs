@@ -80,6 +80,40 @@ namespace MIDI_01.Tests
             Application.DoEvents();
         }
 
+        /// <summary>
+        /// The program started, the stand-in synth (device 1) open and tab shown.
+        /// </summary>
+        public static Ui with_tab(string tab)
+        {
+            Ui ui = new Ui();
+            ui.open_device(1);
+            ui.show_tab(tab);
+            return ui;
+        }
+
+        /// <summary>
+        /// Adds a message to the controllers' list from the expert tab.
+        /// </summary>
+        public void add_expert(string status, string data1, string data2)
+        {
+            get<TextBox>("tb_cf_midi_ex_msg").Text = status;
+            get<TextBox>("tb_cf_midi_ex_par1").Text = data1;
+            get<TextBox>("tb_cf_midi_ex_par2").Text = data2;
+            click("bt_cf_midi_add");
+        }
+
+        /// <summary>
+        /// Chooses the normal tab of the controllers' messages and gives the empty password (none
+        /// is stored while the tests run).
+        /// </summary>
+        public void unlock_normal()
+        {
+            dialogs(() => get<TabControl>("tc_cf_midimsg_type").SelectedTab = get<TabPage>("tab_cf_midimsg_normal"), d =>
+            {
+                field<Button>(d, "bt_ok").PerformClick();
+            });
+        }
+
         public T get<T>(string name)
         {
             return field<T>(form, name);
