@@ -12,7 +12,8 @@ namespace MIDI_01.Tests
             using (Ui ui = new Ui())
             {
                 Assert.Equal("MIDI", ui.form.Text);
-                Assert.Equal(new System.Drawing.Size(16, 16), ui.form.Icon.Size);
+                // The blank placeholder of paths.resx, not the default icon.
+                Assert.Equal(0, ui.form.Icon.ToBitmap().GetPixel(8, 8).A);
                 Assert.Equal("&Soubor", ui.get<ToolStripMenuItem>("souborToolStripMenuItem").Text);
                 TabControl tabs = ui.get<TabControl>("tc_select");
                 Assert.Equal(new[] { "Popis", "MIDI", "SysEx", "SysEx pro CF & BS" }, new[] { tabs.TabPages[0].Text, tabs.TabPages[1].Text, tabs.TabPages[2].Text, tabs.TabPages[3].Text });
