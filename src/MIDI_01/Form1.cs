@@ -1324,17 +1324,30 @@ namespace MIDI_01
             return byte.TryParse(text, NumberStyles.AllowHexSpecifier, CultureInfo.InvariantCulture, out value);
         }
         /// <summary>
-        /// Sends the status byte and the two data bytes as one short message; an empty data byte
-        /// is 0. A field that is no hex byte shows an error and nothing is sent.
+        /// Reads a status byte and two data bytes from three hex fields; an empty data byte is 0.
+        /// Shows an error and returns false for a field that is no hex byte.
+        /// </summary>
+        private bool read_short_msg(TextBox status_tb, TextBox data1_tb, TextBox data2_tb, out byte status, out byte data1, out byte data2)
+        {
+            data1 = data2 = 0;
+            if (!parse_hex_byte(status_tb.Text, out status)
+                || (data1_tb.Text != "" && !parse_hex_byte(data1_tb.Text, out data1))
+                || (data2_tb.Text != "" && !parse_hex_byte(data2_tb.Text, out data2)))
+            {
+                show_error(resourceManager.GetString("error_bad_hex"));
+                return false;
+            }
+            return true;
+        }
+        /// <summary>
+        /// Sends the status byte and the two data bytes as one short message. A field that is no
+        /// hex byte shows an error and nothing is sent.
         /// </summary>
         unsafe private void bt_midi_send_Click(object sender, EventArgs e)
         {
-            byte status, data1 = 0, data2 = 0;
-            if (!parse_hex_byte(tb_midi_cmd.Text, out status)
-                || (tb_midi_par1.Text != "" && !parse_hex_byte(tb_midi_par1.Text, out data1))
-                || (tb_midi_par2.Text != "" && !parse_hex_byte(tb_midi_par2.Text, out data2)))
+            byte status, data1, data2;
+            if (!read_short_msg(tb_midi_cmd, tb_midi_par1, tb_midi_par2, out status, out data1, out data2))
             {
-                show_error(resourceManager.GetString("error_bad_hex"));
                 return;
             }
             uint res = MIDIManager.send_short(mac, status, data1, data2);
@@ -1585,12 +1598,8 @@ namespace MIDI_01
         /// </summary>
         private bool read_expert_msg(out byte status, out byte data1, out byte data2)
         {
-            data1 = data2 = 0;
-            if (!parse_hex_byte(tb_cf_midi_ex_msg.Text, out status)
-                || (tb_cf_midi_ex_par1.Text != "" && !parse_hex_byte(tb_cf_midi_ex_par1.Text, out data1))
-                || (tb_cf_midi_ex_par2.Text != "" && !parse_hex_byte(tb_cf_midi_ex_par2.Text, out data2)))
+            if (!read_short_msg(tb_cf_midi_ex_msg, tb_cf_midi_ex_par1, tb_cf_midi_ex_par2, out status, out data1, out data2))
             {
-                show_error(resourceManager.GetString("error_bad_hex"));
                 return false;
             }
             if (data1 > 0x7F || data2 > 0x7F)
