@@ -32,6 +32,11 @@ namespace MIDI_01
         private delegate void void_Degentak();
         private delegate bool check_name_char(int p0);
         protected Dictionary<String, Size> tab_min_sizes;
+        /// <summary>
+        /// The factor by which the form was scaled to the font (ScaleControl); tab_min_sizes are in
+        /// the Designer's units and are scaled by it before they are applied.
+        /// </summary>
+        private SizeF tab_scale = new SizeF(1F, 1F);
         protected ResourceManager resourceManager;
         protected ResourceManager pathResourceManager;
         protected String Password;
@@ -647,6 +652,9 @@ namespace MIDI_01
             k_90 = new KeyValuePair<int, string>(3, resourceManager.GetString("90_ms"));
             ((BindingSource)cb_bs_button_delay.DataSource)[3] = k_90;
 
+            // Mono's combo keeps its own copy of the items, so the two combos whose texts differ
+            // between the languages are reset and get their selection back, as above.
+            int bs_char_index = cb_bs_char.SelectedIndex;
             KeyValuePair<int, String> k_linear, k_inverse_linear, k_log, k_inverse_log, k_random;
             k_linear = new KeyValuePair<int, string>(0, resourceManager.GetString("char_linear"));
             ((BindingSource)cb_bs_char.DataSource)[0] = k_linear;
@@ -658,6 +666,8 @@ namespace MIDI_01
             ((BindingSource)cb_bs_char.DataSource)[3] = k_inverse_log;
             k_random = new KeyValuePair<int, string>(4, resourceManager.GetString("char_random"));
             ((BindingSource)cb_bs_char.DataSource)[4] = k_random;
+            ((BindingSource)cb_bs_char.DataSource).ResetBindings(false);
+            cb_bs_char.SelectedIndex = bs_char_index;
 
             lbl_bs_channel_num.Text = resourceManager.GetString("channel_number");
             lbl_bs_midi_msg.Text = resourceManager.GetString("midi_msg");
@@ -675,11 +685,14 @@ namespace MIDI_01
             gb_cf_control_sel.Text = resourceManager.GetString("control_selection");
             // Index 0 must remain key 1 and index 1 key 2, because
             // cb_cf_el_type_SelectedIndexChanged tests the value "2".
+            int cf_type_index = cb_cf_el_type.SelectedIndex;
             KeyValuePair<int, String> k_btn, k_slide;
             k_btn = new KeyValuePair<int, string>(1, resourceManager.GetString("button"));
             ((BindingSource)cb_cf_el_type.DataSource)[0] = k_btn;
             k_slide = new KeyValuePair<int, string>(2, resourceManager.GetString("slider"));
             ((BindingSource)cb_cf_el_type.DataSource)[1] = k_slide;
+            ((BindingSource)cb_cf_el_type.DataSource).ResetBindings(false);
+            cb_cf_el_type.SelectedIndex = cf_type_index;
 
             KeyValuePair<int, String> k_on, k_off;
             k_on = new KeyValuePair<int, string>(1, resourceManager.GetString("on"));
@@ -1046,7 +1059,7 @@ namespace MIDI_01
                 }
             }
             Size frm_size = new Size(max_w, max_h);
-            this.Size = frm_size;
+            this.Size = scaled(frm_size);
             set_tab_properties();
         }
         /// <summary>
@@ -1057,8 +1070,17 @@ namespace MIDI_01
             Size s = new Size();
             if (this.tab_min_sizes.TryGetValue(tc_select.SelectedTab.Name, out s))
             {
-                this.MinimumSize = s;
+                this.MinimumSize = scaled(s);
             }
+        }
+        private Size scaled(Size s)
+        {
+            return Size.Round(new SizeF(s.Width * tab_scale.Width, s.Height * tab_scale.Height));
+        }
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            base.ScaleControl(factor, specified);
+            tab_scale = new SizeF(tab_scale.Width * factor.Width, tab_scale.Height * factor.Height);
         }
         private void tc_select_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -53,6 +53,16 @@ namespace MIDI_01.Tests
         }
 
         [Fact]
+        public void the_expert_status_box_lies_within_the_window()
+        {
+            using (Ui ui = open_controllers_tab())
+            {
+                TextBox status = ui.get<TextBox>("tb_cf_midi_ex_msg");
+                Assert.True(ui.form.ClientRectangle.Contains(ui.form.RectangleToClient(status.RectangleToScreen(status.ClientRectangle))));
+            }
+        }
+
+        [Fact]
         public void expert_add_refuses_a_status_the_tables_lack_bad_hex_and_a_data_byte_above_7f()
         {
             using (Ui ui = open_controllers_tab())

@@ -93,12 +93,20 @@ namespace MIDI_01.Tests
         {
             using (Ui ui = new Ui())
             {
+                ComboBox cf_type = ui.get<ComboBox>("cb_cf_el_type");
+                ComboBox bs_curve = ui.get<ComboBox>("cb_bs_char");
+                cf_type.SelectedIndex = 1;
                 Assert.Empty(ui.dialogs(() => ui.get<ToolStripMenuItem>("angličtinaToolStripMenuItem").PerformClick()));
                 Assert.Equal("Description", ui.get<TabPage>("tab_desc").Text);
                 Assert.Equal("Open", ui.get<Button>("bt_midi_opendevice").Text);
                 Assert.Equal("Button", ((DataRowView)ui.get<ComboBox>("cb_bs_control_type").Items[0])["Name"]);
+                // The combos show the chosen language and keep their selection.
+                Assert.Equal("Slider", cf_type.Text);
+                Assert.Equal("Linear", bs_curve.Text);
                 ui.get<ToolStripMenuItem>("češtinaToolStripMenuItem").PerformClick();
                 Assert.Equal("Popis", ui.get<TabPage>("tab_desc").Text);
+                Assert.Equal("Potenciometr", cf_type.Text);
+                Assert.Equal("Lineární", bs_curve.Text);
             }
         }
 
