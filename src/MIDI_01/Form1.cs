@@ -985,24 +985,26 @@ namespace MIDI_01
             {
                 if (tab_cf_midimsg_normal.Enabled == false)
                 {
-                    PassForm pf = new PassForm(PassForm.PassFormType.ENTER);
-                    pf.set_corr_pass(Password);
-                    if (pf.ShowDialog(this) == DialogResult.OK)
+                    using (PassForm pf = new PassForm(PassForm.PassFormType.ENTER))
                     {
-                        tab_cf_midimsg_normal.Enabled = true;
-                        foreach (Control item in tab_cf_midimsg_normal.Controls)
+                        pf.set_corr_pass(Password);
+                        if (pf.ShowDialog(this) == DialogResult.OK)
                         {
-                            // Only enabled controls are shown, so the panel of the other
-                            // controller, which toggle_active disabled, stays hidden.
-                            if (item.Enabled == true)
+                            tab_cf_midimsg_normal.Enabled = true;
+                            foreach (Control item in tab_cf_midimsg_normal.Controls)
                             {
-                                item.Visible = true;
+                                // Only enabled controls are shown, so the panel of the other
+                                // controller, which toggle_active disabled, stays hidden.
+                                if (item.Enabled == true)
+                                {
+                                    item.Visible = true;
+                                }
                             }
                         }
-                    }
-                    else
-                    {
-                        tc_cf_midimsg_type.SelectTab("tab_cf_midimsg_expert");
+                        else
+                        {
+                            tc_cf_midimsg_type.SelectTab("tab_cf_midimsg_expert");
+                        }
                     }
                 }
             }
@@ -1025,11 +1027,13 @@ namespace MIDI_01
         {
             // Changing the password is checked against the current one before the new value is
             // stored.
-            PassForm pf = new PassForm(PassForm.PassFormType.CHANGE);
-            pf.set_corr_pass(Password);
-            if (pf.ShowDialog(this) == DialogResult.OK)
+            using (PassForm pf = new PassForm(PassForm.PassFormType.CHANGE))
             {
-                set_password(pf.get_new_pass());
+                pf.set_corr_pass(Password);
+                if (pf.ShowDialog(this) == DialogResult.OK)
+                {
+                    set_password(pf.get_new_pass());
+                }
             }
         }
 
