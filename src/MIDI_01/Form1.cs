@@ -29,8 +29,8 @@ namespace MIDI_01
         private unsafe MIDI_accessor* mac = null;
         protected Dictionary<SByte, SByte> MIDI_cmds;
         protected Dictionary<SByte, SByte> MIDI_syscmds;
-        private delegate void void_Degentak();
-        private delegate bool check_name_char(int p0);
+        private delegate void void_delegate();
+        private delegate bool check_name_char(int c);
         protected Dictionary<String, Size> tab_min_sizes;
         /// <summary>
         /// The factor by which the form was scaled to the font (ScaleControl); tab_min_sizes are in
@@ -41,8 +41,8 @@ namespace MIDI_01
         protected ResourceManager pathResourceManager;
         protected String Password;
         private bool volume_on;
-        private void_Degentak amd;
-        private void_Degentak smd;
+        private void_delegate amd;
+        private void_delegate smd;
         /// <summary>
         /// Both keys and values are SByte, so any code of 128 or more is stored as its negative
         /// two's complement form; for example -15 is 0xF1 (241) and -1 is 0xFF (255).
@@ -281,8 +281,8 @@ namespace MIDI_01
             // characters long; a shorter one would make Substring throw.
             for (int i = 0; i < gv_cf_midi_list.Columns.Count; i++)
             {
-                String coladdr = gv_cf_midi_list.Columns[i].HeaderText;
-                if (coladdr.Substring(coladdr.Length - 4, 4) == "_val")
+                String header = gv_cf_midi_list.Columns[i].HeaderText;
+                if (header.Substring(header.Length - 4, 4) == "_val")
                 {
                     gv_cf_midi_list.Columns[i].Visible = false;
                 }
@@ -331,18 +331,18 @@ namespace MIDI_01
             bs_control_types.Columns.Add("el_offset", Type.GetType("System.Int32"));
 
             DataRow slider;
-            DataRow rotmax;
+            DataRow rotary;
 
-            DataRow named;
-            named = bs_control_types.NewRow();
-            named["Code"] = 1;
-            named["Name"] = "Tlačítko";
-            named["min_name"] = "OFF";
-            named["max_name"] = "ON";
-            named["min_el_num"] = 1;
-            named["max_el_num"] = 8;
-            named["el_offset"] = 57;
-            bs_control_types.Rows.Add(named);
+            DataRow button;
+            button = bs_control_types.NewRow();
+            button["Code"] = 1;
+            button["Name"] = "Tlačítko";
+            button["min_name"] = "OFF";
+            button["max_name"] = "ON";
+            button["min_el_num"] = 1;
+            button["max_el_num"] = 8;
+            button["el_offset"] = 57;
+            bs_control_types.Rows.Add(button);
 
             slider = bs_control_types.NewRow();
             slider["Code"] = 2;
@@ -354,15 +354,15 @@ namespace MIDI_01
             slider["el_offset"] = 0;
             bs_control_types.Rows.Add(slider);
 
-            rotmax = bs_control_types.NewRow();
-            rotmax["Code"] = 3;
-            rotmax["Name"] = "Otočný potenciometr";
-            rotmax["min_name"] = "MIN";
-            rotmax["max_name"] = "MAX";
-            rotmax["min_el_num"] = 8;
-            rotmax["max_el_num"] = 39;
-            rotmax["el_offset"] = 0;
-            bs_control_types.Rows.Add(rotmax);
+            rotary = bs_control_types.NewRow();
+            rotary["Code"] = 3;
+            rotary["Name"] = "Otočný potenciometr";
+            rotary["min_name"] = "MIN";
+            rotary["max_name"] = "MAX";
+            rotary["min_el_num"] = 8;
+            rotary["max_el_num"] = 39;
+            rotary["el_offset"] = 0;
+            bs_control_types.Rows.Add(rotary);
 
             cb_bs_control_type.DataSource = new BindingSource(bs_control_types, null);
             cb_bs_control_type.ValueMember = "Code";
@@ -743,7 +743,7 @@ namespace MIDI_01
         {
             // The flag becomes true only once every step has succeeded. If any step throws, the
             // finally block disposes the form before the exception leaves the constructor.
-            bool defconstr_exception = false;
+            bool constructed = false;
             try
             {
                 this.inited = false;
@@ -768,11 +768,11 @@ namespace MIDI_01
                 set_names();
                 // Only from here on do the capability checkboxes refuse user changes.
                 this.inited = true;
-                defconstr_exception = true;
+                constructed = true;
             }
             finally
             {
-                if (!defconstr_exception)
+                if (!constructed)
                 {
                     base.Dispose(true);
                 }
@@ -1120,8 +1120,8 @@ namespace MIDI_01
                 toggle_active(pnl_bs, false);
                 toggle_active(pnl_tab_normal_bs, false);
 
-                smd = new void_Degentak(this.send_cf);
-                amd = new void_Degentak(this.add_midi_msg_cf);
+                smd = new void_delegate(this.send_cf);
+                amd = new void_delegate(this.add_midi_msg_cf);
                 
             }
             else if (cb_controller.SelectedItem.ToString() == "Bitstream 3x")
@@ -1137,8 +1137,8 @@ namespace MIDI_01
                 pnl_tab_normal_bs.Enabled = true;
                 pnl_tab_normal_bs.Controls.Add(this.bt_cf_midi_lock);
 
-                smd = new void_Degentak(this.send_bs);
-                amd = new void_Degentak(this.add_midi_msg_bs);
+                smd = new void_delegate(this.send_bs);
+                amd = new void_delegate(this.add_midi_msg_bs);
             }
             // The message list is emptied on every switch, because its rows were built for the
             // previous controller.
