@@ -50,25 +50,25 @@ namespace MIDI_01
         protected void fill_cmd_dicts()
         {
             MIDI_cmds = new Dictionary<SByte, SByte>();
-            MIDI_cmds.Add((SByte)0, (SByte)(-77));
-            MIDI_cmds.Add((SByte)1, (SByte)(-78));
-            MIDI_cmds.Add((SByte)3, (SByte)(-80));
-            MIDI_cmds.Add((SByte)4, (SByte)(-76));
-            MIDI_cmds.Add((SByte)6, (SByte)(-71));
+            MIDI_cmds.Add(0, -77);
+            MIDI_cmds.Add(1, -78);
+            MIDI_cmds.Add(3, -80);
+            MIDI_cmds.Add(4, -76);
+            MIDI_cmds.Add(6, -71);
 
             // System message codes are kept in a separate table from channel codes because they
             // carry no channel nibble.
             MIDI_syscmds = new Dictionary<SByte, SByte>();
-            MIDI_syscmds.Add((SByte)(-15), (SByte)(-67));
-            MIDI_syscmds.Add((SByte)(-14), (SByte)(-66));
-            MIDI_syscmds.Add((SByte)(-13), (SByte)(-65));
-            MIDI_syscmds.Add((SByte)(-10), (SByte)(-32));
-            MIDI_syscmds.Add((SByte)(-8),  (SByte)(-31));
-            MIDI_syscmds.Add((SByte)(-6),  (SByte)(-30));
-            MIDI_syscmds.Add((SByte)(-5),  (SByte)(-29));
-            MIDI_syscmds.Add((SByte)(-4),  (SByte)(-28));
-            MIDI_syscmds.Add((SByte)(-2),  (SByte)(-27));
-            MIDI_syscmds.Add((SByte)(-1),  (SByte)(-26));
+            MIDI_syscmds.Add(-15, -67);
+            MIDI_syscmds.Add(-14, -66);
+            MIDI_syscmds.Add(-13, -65);
+            MIDI_syscmds.Add(-10, -32);
+            MIDI_syscmds.Add(-8,  -31);
+            MIDI_syscmds.Add(-6,  -30);
+            MIDI_syscmds.Add(-5,  -29);
+            MIDI_syscmds.Add(-4,  -28);
+            MIDI_syscmds.Add(-2,  -27);
+            MIDI_syscmds.Add(-1,  -26);
         }
         /// <summary>
         /// Minimum form sizes per tab page, keyed by the TabPage Name; init_tabs and
@@ -956,14 +956,14 @@ namespace MIDI_01
         /// </summary>
         private Boolean check_name_char_cf(int c)
         {
-            return !((c >= 32 && c <= 125) && (c != 92)) ? true : false;
+            return !((c >= 32 && c <= 125) && (c != 92));
         }
         /// <summary>
         /// Same as check_name_char_cf, except that 126 is also allowed for Bitstream names.
         /// </summary>
         private Boolean check_name_char_bs(int c)
         {
-            return !((c >= 32 && c <= 126) && (c != 92)) ? true : false;
+            return !((c >= 32 && c <= 126) && (c != 92));
         }
         private void tb_cf_el_name_TextChanged(object sender, EventArgs e)
         {
@@ -1167,7 +1167,7 @@ namespace MIDI_01
 
             // Code 1 is the button row: buttons show a behaviour choice, while potentiometers show
             // a curve choice in the same place.
-            Boolean is_button = ((int)selrow["Code"] == 1) ? true : false;
+            Boolean is_button = (int)selrow["Code"] == 1;
             toggle_active(cb_bs_button_beh, is_button);
             toggle_active(lbl_bs_button_beh, is_button);
             toggle_active(cb_bs_char, !is_button);
