@@ -345,7 +345,7 @@ internal partial class Module1
         }
         else
         {
-            egr(buffer, newSize - length, (sbyte)0);
+            egr(buffer, newSize - length, 0);
         }
     }
 
@@ -712,17 +712,16 @@ internal partial class Module1
     /// </summary>
     internal static unsafe void DestroyElementRange(ElementVector* vector, StringElement* first, StringElement* last)
     {
-        StringElement* current = first;
-        while (current != last)
+        while (first != last)
         {
-            if (8u <= *(uint*)((byte*)current + 20))
+            if (8u <= *(uint*)((byte*)first + 20))
             {
-                delete(*(void**)current);
+                delete(*(void**)first);
             }
-            *(int*)((byte*)current + 20) = 7;
-            *(int*)((byte*)current + 16) = 0;
-            *(short*)current = 0;
-            current = (StringElement*)((byte*)current + 28);
+            *(int*)((byte*)first + 20) = 7;
+            *(int*)((byte*)first + 16) = 0;
+            *(short*)first = 0;
+            first = (StringElement*)((byte*)first + 28);
         }
     }
 
@@ -856,17 +855,16 @@ internal partial class Module1
 
     internal static unsafe void DestroyRange(StringElement* first, StringElement* last, AllocatorBase* allocator)
     {
-        StringElement* current = first;
-        while (current != last)
+        while (first != last)
         {
-            if (8u <= *(uint*)((byte*)current + 20))
+            if (8u <= *(uint*)((byte*)first + 20))
             {
-                delete(*(void**)current);
+                delete(*(void**)first);
             }
-            *(int*)((byte*)current + 20) = 7;
-            *(int*)((byte*)current + 16) = 0;
-            *(short*)current = 0;
-            current = (StringElement*)((byte*)current + 28);
+            *(int*)((byte*)first + 20) = 7;
+            *(int*)((byte*)first + 16) = 0;
+            *(short*)first = 0;
+            first = (StringElement*)((byte*)first + 28);
         }
     }
 
@@ -877,15 +875,13 @@ internal partial class Module1
     /// </summary>
     internal static unsafe StringElement* CopyRange(StringElement* first, StringElement* last, StringElement* destination)
     {
-        StringElement* target = destination;
-        StringElement* current = first;
-        while (current != last)
+        while (first != last)
         {
-            MoveAssignStringElement(target, current);
-            target = (StringElement*)((byte*)target + 28);
-            current = (StringElement*)((byte*)current + 28);
+            MoveAssignStringElement(destination, first);
+            destination = (StringElement*)((byte*)destination + 28);
+            first = (StringElement*)((byte*)first + 28);
         }
-        return target;
+        return destination;
     }
 
     internal static unsafe void ConstructElementChecked(AllocatorBase* allocator, StringElement* pointer, StringElement* value)
@@ -1085,13 +1081,11 @@ internal partial class Module1
 
     internal static unsafe int CompareWideCharsResult(char* first1, char* first2, uint count)
     {
-        char* left = first1;
-        char* right = first2;
-        for (uint remaining = count; remaining > 0u; remaining--, left++, right++)
+        for (; count > 0u; count--, first1++, first2++)
         {
-            if (*left != *right)
+            if (*first1 != *first2)
             {
-                return *left < *right ? -1 : 1;
+                return *first1 < *first2 ? -1 : 1;
             }
         }
         return 0;
